@@ -1,0 +1,5 @@
+namespace AxTorteBex
+{
+    public delegate void IVFMediaPlayerXEvents_OnDVDDomainChangedEventHandler(
+		object sender, IVFMediaPlayerXEvents_OnDVDDomainChangedEvent e);
+}

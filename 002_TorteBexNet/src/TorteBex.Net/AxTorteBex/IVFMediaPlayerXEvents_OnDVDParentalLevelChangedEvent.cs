@@ -1,0 +1,5 @@
+namespace AxTorteBex
+{
+    public delegate void IVFMediaPlayerXEvents_OnDVDParentalLevelChangedEventHandler(
+		object sender, IVFMediaPlayerXEvents_OnDVDParentalLevelChangedEvent e);
+}

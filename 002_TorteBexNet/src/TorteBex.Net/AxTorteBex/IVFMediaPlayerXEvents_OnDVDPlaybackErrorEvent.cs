@@ -1,0 +1,5 @@
+namespace AxTorteBex
+{
+    public delegate void IVFMediaPlayerXEvents_OnDVDPlaybackErrorEventHandler(
+		object sender, IVFMediaPlayerXEvents_OnDVDPlaybackErrorEvent e);
+}

@@ -1,0 +1,5 @@
+namespace AxTorteBex
+{
+    public delegate void IVFMediaPlayerXEvents_OnErrorEventHandler(
+		object sender, IVFMediaPlayerXEvents_OnErrorEvent e);
+}

@@ -1,0 +1,5 @@
+namespace AxTorteBex
+{
+    public delegate void IVFMediaPlayerXEvents_OnKeyDownEventHandler(
+		object sender, IVFMediaPlayerXEvents_OnKeyDownEvent e);
+}

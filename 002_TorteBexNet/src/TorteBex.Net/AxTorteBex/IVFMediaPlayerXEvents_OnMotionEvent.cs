@@ -1,0 +1,5 @@
+namespace AxTorteBex
+{
+    public delegate void IVFMediaPlayerXEvents_OnMotionEventHandler(
+		object sender, IVFMediaPlayerXEvents_OnMotionEvent e);
+}

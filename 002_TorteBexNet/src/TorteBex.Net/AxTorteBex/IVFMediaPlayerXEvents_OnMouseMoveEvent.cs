@@ -1,0 +1,5 @@
+namespace AxTorteBex
+{
+    public delegate void IVFMediaPlayerXEvents_OnMouseMoveEventHandler(
+		object sender, IVFMediaPlayerXEvents_OnMouseMoveEvent e);
+}

@@ -1,0 +1,5 @@
+namespace AxTorteBex
+{
+    public delegate void IVFMediaPlayerXEvents_OnMouseUpEventHandler(
+	    object sender, IVFMediaPlayerXEvents_OnMouseUpEvent e);
+}

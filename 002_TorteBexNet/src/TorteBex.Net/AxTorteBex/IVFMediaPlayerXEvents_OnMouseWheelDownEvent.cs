@@ -1,0 +1,5 @@
+namespace AxTorteBex
+{
+    public delegate void IVFMediaPlayerXEvents_OnMouseWheelDownEventHandler(
+	    object sender, IVFMediaPlayerXEvents_OnMouseWheelDownEvent e);
+}

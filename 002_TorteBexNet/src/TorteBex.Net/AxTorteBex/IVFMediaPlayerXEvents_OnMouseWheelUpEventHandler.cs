@@ -1,0 +1,5 @@
+namespace AxTorteBex
+{
+    public delegate void IVFMediaPlayerXEvents_OnMouseWheelUpEventHandler(
+	    object sender, IVFMediaPlayerXEvents_OnMouseWheelUpEvent e);
+}

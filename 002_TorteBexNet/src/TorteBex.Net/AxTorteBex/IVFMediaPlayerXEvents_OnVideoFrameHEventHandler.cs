@@ -1,0 +1,5 @@
+namespace AxTorteBex
+{
+    public delegate void IVFMediaPlayerXEvents_OnVideoFrameHEventHandler(
+	    object sender, IVFMediaPlayerXEvents_OnVideoFrameHEvent e);
+}

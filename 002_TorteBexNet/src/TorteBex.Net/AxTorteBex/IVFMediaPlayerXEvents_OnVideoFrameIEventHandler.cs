@@ -1,0 +1,5 @@
+namespace AxTorteBex
+{
+    public delegate void IVFMediaPlayerXEvents_OnVideoFrameIEventHandler(
+	    object sender, IVFMediaPlayerXEvents_OnVideoFrameIEvent e);
+}
