@@ -419,4 +419,34 @@ namespace TorteBex
 
     [ComVisible(false)]
     public delegate void IVFMediaPlayerXEvents_OnVideoFrameIEventHandler([In] int Frame, [In] int StartTime, [In] int StopTime);
+
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface IVFMediaPlayerXEvents_Event
+    {
+        event IVFMediaPlayerXEvents_OnDVDChapterChangedEventHandler OnDVDChapterChanged;
+        event IVFMediaPlayerXEvents_OnDVDDomainChangedEventHandler OnDVDDomainChanged;
+        event IVFMediaPlayerXEvents_OnDVDParentalLevelChangedEventHandler OnDVDParentalLevelChanged;
+        event IVFMediaPlayerXEvents_OnDVDPlaybackErrorEventHandler OnDVDPlaybackError;
+        event IVFMediaPlayerXEvents_OnDVDTitleChangedEventHandler OnDVDTitleChanged;
+        event IVFMediaPlayerXEvents_OnDVDDiskInsertedEventHandler OnDVDDiskInserted;
+        event IVFMediaPlayerXEvents_OnDVDDiskEjectedEventHandler OnDVDDiskEjected;
+        event IVFMediaPlayerXEvents_OnErrorEventHandler OnError;
+        event IVFMediaPlayerXEvents_OnKeyDownEventHandler OnKeyDown;
+        event IVFMediaPlayerXEvents_OnKeyUpEventHandler OnKeyUp;
+        event IVFMediaPlayerXEvents_OnMotionEventHandler OnMotion;
+        event IVFMediaPlayerXEvents_OnMouseDownEventHandler OnMouseDown;
+        event IVFMediaPlayerXEvents_OnMouseUpEventHandler OnMouseUp;
+        event IVFMediaPlayerXEvents_OnMouseClickEventHandler OnMouseClick;
+        event IVFMediaPlayerXEvents_OnMouseDoubleClickEventHandler OnMouseDoubleClick;
+        event IVFMediaPlayerXEvents_OnMouseMoveEventHandler OnMouseMove;
+        event IVFMediaPlayerXEvents_OnMouseEnterEventHandler OnMouseEnter;
+        event IVFMediaPlayerXEvents_OnMouseLeaveEventHandler OnMouseLeave;
+        event IVFMediaPlayerXEvents_OnMouseWheelDownEventHandler OnMouseWheelDown;
+        event IVFMediaPlayerXEvents_OnMouseWheelUpEventHandler OnMouseWheelUp;
+        event IVFMediaPlayerXEvents_OnStartEventHandler OnStart;
+        event IVFMediaPlayerXEvents_OnStopEventHandler OnStop;
+        event IVFMediaPlayerXEvents_OnVideoFrameHEventHandler OnVideoFrameH;
+        event IVFMediaPlayerXEvents_OnVideoFrameIEventHandler OnVideoFrameI;
+    }
 }

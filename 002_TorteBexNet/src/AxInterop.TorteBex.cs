@@ -7,97 +7,97 @@ namespace AxTorteBex {
                 add {
                     System.EventHandler handler;
                     System.EventHandler prev;
-                    handler = this.a;
+                    handler = this.OnDVDChapterChangedEvent;
                     do {
                         prev = handler;
                         System.EventHandler newValue = ((System.EventHandler)(System.Delegate.Combine(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.a, newValue, prev);
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnDVDChapterChangedEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
                 remove {
                     System.EventHandler handler;
                     System.EventHandler prev;
-                    handler = this.a;
+                    handler = this.OnDVDChapterChangedEvent;
                     do {
                         prev = handler;
                         System.EventHandler newValue = ((System.EventHandler)(System.Delegate.Remove(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.a, newValue, prev);
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnDVDChapterChangedEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
             }
             
-            public event TorteBex.IVFMediaPlayerXEvents_OnDVDDomainChangedEventHandler OnDVDDomainChanged {
+            public event IVFMediaPlayerXEvents_OnDVDDomainChangedEventHandler OnDVDDomainChanged {
                 add {
-                    TorteBex.IVFMediaPlayerXEvents_OnDVDDomainChangedEventHandler handler;
-                    TorteBex.IVFMediaPlayerXEvents_OnDVDDomainChangedEventHandler prev;
-                    handler = this.b;
+                    IVFMediaPlayerXEvents_OnDVDDomainChangedEventHandler handler;
+                    IVFMediaPlayerXEvents_OnDVDDomainChangedEventHandler prev;
+                    handler = this.OnDVDDomainChangedEvent;
                     do {
                         prev = handler;
-                        TorteBex.IVFMediaPlayerXEvents_OnDVDDomainChangedEventHandler newValue = ((TorteBex.IVFMediaPlayerXEvents_OnDVDDomainChangedEventHandler)(System.Delegate.Combine(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.b, newValue, prev);
+                        IVFMediaPlayerXEvents_OnDVDDomainChangedEventHandler newValue = ((IVFMediaPlayerXEvents_OnDVDDomainChangedEventHandler)(System.Delegate.Combine(prev, value)));
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnDVDDomainChangedEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
                 remove {
-                    TorteBex.IVFMediaPlayerXEvents_OnDVDDomainChangedEventHandler handler;
-                    TorteBex.IVFMediaPlayerXEvents_OnDVDDomainChangedEventHandler prev;
-                    handler = this.b;
+                    IVFMediaPlayerXEvents_OnDVDDomainChangedEventHandler handler;
+                    IVFMediaPlayerXEvents_OnDVDDomainChangedEventHandler prev;
+                    handler = this.OnDVDDomainChangedEvent;
                     do {
                         prev = handler;
-                        TorteBex.IVFMediaPlayerXEvents_OnDVDDomainChangedEventHandler newValue = ((TorteBex.IVFMediaPlayerXEvents_OnDVDDomainChangedEventHandler)(System.Delegate.Remove(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.b, newValue, prev);
+                        IVFMediaPlayerXEvents_OnDVDDomainChangedEventHandler newValue = ((IVFMediaPlayerXEvents_OnDVDDomainChangedEventHandler)(System.Delegate.Remove(prev, value)));
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnDVDDomainChangedEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
             }
             
-            public event TorteBex.IVFMediaPlayerXEvents_OnDVDParentalLevelChangedEventHandler OnDVDParentalLevelChanged {
+            public event IVFMediaPlayerXEvents_OnDVDParentalLevelChangedEventHandler OnDVDParentalLevelChanged {
                 add {
-                    TorteBex.IVFMediaPlayerXEvents_OnDVDParentalLevelChangedEventHandler handler;
-                    TorteBex.IVFMediaPlayerXEvents_OnDVDParentalLevelChangedEventHandler prev;
-                    handler = this.c;
+                    IVFMediaPlayerXEvents_OnDVDParentalLevelChangedEventHandler handler;
+                    IVFMediaPlayerXEvents_OnDVDParentalLevelChangedEventHandler prev;
+                    handler = this.OnDVDParentalLevelChangedEvent;
                     do {
                         prev = handler;
-                        TorteBex.IVFMediaPlayerXEvents_OnDVDParentalLevelChangedEventHandler newValue = ((TorteBex.IVFMediaPlayerXEvents_OnDVDParentalLevelChangedEventHandler)(System.Delegate.Combine(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.c, newValue, prev);
+                        IVFMediaPlayerXEvents_OnDVDParentalLevelChangedEventHandler newValue = ((IVFMediaPlayerXEvents_OnDVDParentalLevelChangedEventHandler)(System.Delegate.Combine(prev, value)));
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnDVDParentalLevelChangedEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
                 remove {
-                    TorteBex.IVFMediaPlayerXEvents_OnDVDParentalLevelChangedEventHandler handler;
-                    TorteBex.IVFMediaPlayerXEvents_OnDVDParentalLevelChangedEventHandler prev;
-                    handler = this.c;
+                    IVFMediaPlayerXEvents_OnDVDParentalLevelChangedEventHandler handler;
+                    IVFMediaPlayerXEvents_OnDVDParentalLevelChangedEventHandler prev;
+                    handler = this.OnDVDParentalLevelChangedEvent;
                     do {
                         prev = handler;
-                        TorteBex.IVFMediaPlayerXEvents_OnDVDParentalLevelChangedEventHandler newValue = ((TorteBex.IVFMediaPlayerXEvents_OnDVDParentalLevelChangedEventHandler)(System.Delegate.Remove(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.c, newValue, prev);
+                        IVFMediaPlayerXEvents_OnDVDParentalLevelChangedEventHandler newValue = ((IVFMediaPlayerXEvents_OnDVDParentalLevelChangedEventHandler)(System.Delegate.Remove(prev, value)));
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnDVDParentalLevelChangedEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
             }
             
-            public event TorteBex.IVFMediaPlayerXEvents_OnDVDPlaybackErrorEventHandler OnDVDPlaybackError {
+            public event IVFMediaPlayerXEvents_OnDVDPlaybackErrorEventHandler OnDVDPlaybackError {
                 add {
-                    TorteBex.IVFMediaPlayerXEvents_OnDVDPlaybackErrorEventHandler handler;
-                    TorteBex.IVFMediaPlayerXEvents_OnDVDPlaybackErrorEventHandler prev;
-                    handler = this.d;
+                    IVFMediaPlayerXEvents_OnDVDPlaybackErrorEventHandler handler;
+                    IVFMediaPlayerXEvents_OnDVDPlaybackErrorEventHandler prev;
+                    handler = this.OnDVDPlaybackErrorEvent;
                     do {
                         prev = handler;
-                        TorteBex.IVFMediaPlayerXEvents_OnDVDPlaybackErrorEventHandler newValue = ((TorteBex.IVFMediaPlayerXEvents_OnDVDPlaybackErrorEventHandler)(System.Delegate.Combine(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.d, newValue, prev);
+                        IVFMediaPlayerXEvents_OnDVDPlaybackErrorEventHandler newValue = ((IVFMediaPlayerXEvents_OnDVDPlaybackErrorEventHandler)(System.Delegate.Combine(prev, value)));
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnDVDPlaybackErrorEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
                 remove {
-                    TorteBex.IVFMediaPlayerXEvents_OnDVDPlaybackErrorEventHandler handler;
-                    TorteBex.IVFMediaPlayerXEvents_OnDVDPlaybackErrorEventHandler prev;
-                    handler = this.d;
+                    IVFMediaPlayerXEvents_OnDVDPlaybackErrorEventHandler handler;
+                    IVFMediaPlayerXEvents_OnDVDPlaybackErrorEventHandler prev;
+                    handler = this.OnDVDPlaybackErrorEvent;
                     do {
                         prev = handler;
-                        TorteBex.IVFMediaPlayerXEvents_OnDVDPlaybackErrorEventHandler newValue = ((TorteBex.IVFMediaPlayerXEvents_OnDVDPlaybackErrorEventHandler)(System.Delegate.Remove(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.d, newValue, prev);
+                        IVFMediaPlayerXEvents_OnDVDPlaybackErrorEventHandler newValue = ((IVFMediaPlayerXEvents_OnDVDPlaybackErrorEventHandler)(System.Delegate.Remove(prev, value)));
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnDVDPlaybackErrorEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
@@ -107,22 +107,22 @@ namespace AxTorteBex {
                 add {
                     System.EventHandler handler;
                     System.EventHandler prev;
-                    handler = this.f;
+                    handler = this.OnDVDTitleChangedEvent;
                     do {
                         prev = handler;
                         System.EventHandler newValue = ((System.EventHandler)(System.Delegate.Combine(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.f, newValue, prev);
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnDVDTitleChangedEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
                 remove {
                     System.EventHandler handler;
                     System.EventHandler prev;
-                    handler = this.f;
+                    handler = this.OnDVDTitleChangedEvent;
                     do {
                         prev = handler;
                         System.EventHandler newValue = ((System.EventHandler)(System.Delegate.Remove(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.f, newValue, prev);
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnDVDTitleChangedEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
@@ -132,22 +132,22 @@ namespace AxTorteBex {
                 add {
                     System.EventHandler handler;
                     System.EventHandler prev;
-                    handler = this.g;
+                    handler = this.OnDVDDiskInsertedEvent;
                     do {
                         prev = handler;
                         System.EventHandler newValue = ((System.EventHandler)(System.Delegate.Combine(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.g, newValue, prev);
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnDVDDiskInsertedEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
                 remove {
                     System.EventHandler handler;
                     System.EventHandler prev;
-                    handler = this.g;
+                    handler = this.OnDVDDiskInsertedEvent;
                     do {
                         prev = handler;
                         System.EventHandler newValue = ((System.EventHandler)(System.Delegate.Remove(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.g, newValue, prev);
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnDVDDiskInsertedEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
@@ -157,172 +157,172 @@ namespace AxTorteBex {
                 add {
                     System.EventHandler handler;
                     System.EventHandler prev;
-                    handler = this.h;
+                    handler = this.OnDVDDiskEjectedEvent;
                     do {
                         prev = handler;
                         System.EventHandler newValue = ((System.EventHandler)(System.Delegate.Combine(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.h, newValue, prev);
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnDVDDiskEjectedEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
                 remove {
                     System.EventHandler handler;
                     System.EventHandler prev;
-                    handler = this.h;
+                    handler = this.OnDVDDiskEjectedEvent;
                     do {
                         prev = handler;
                         System.EventHandler newValue = ((System.EventHandler)(System.Delegate.Remove(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.h, newValue, prev);
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnDVDDiskEjectedEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
             }
             
-            public event TorteBex.IVFMediaPlayerXEvents_OnErrorEventHandler OnError {
+            public event IVFMediaPlayerXEvents_OnErrorEventHandler OnError {
                 add {
-                    TorteBex.IVFMediaPlayerXEvents_OnErrorEventHandler handler;
-                    TorteBex.IVFMediaPlayerXEvents_OnErrorEventHandler prev;
-                    handler = this.i;
+                    IVFMediaPlayerXEvents_OnErrorEventHandler handler;
+                    IVFMediaPlayerXEvents_OnErrorEventHandler prev;
+                    handler = this.OnErrorEvent;
                     do {
                         prev = handler;
-                        TorteBex.IVFMediaPlayerXEvents_OnErrorEventHandler newValue = ((TorteBex.IVFMediaPlayerXEvents_OnErrorEventHandler)(System.Delegate.Combine(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.i, newValue, prev);
+                        IVFMediaPlayerXEvents_OnErrorEventHandler newValue = ((IVFMediaPlayerXEvents_OnErrorEventHandler)(System.Delegate.Combine(prev, value)));
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnErrorEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
                 remove {
-                    TorteBex.IVFMediaPlayerXEvents_OnErrorEventHandler handler;
-                    TorteBex.IVFMediaPlayerXEvents_OnErrorEventHandler prev;
-                    handler = this.i;
+                    IVFMediaPlayerXEvents_OnErrorEventHandler handler;
+                    IVFMediaPlayerXEvents_OnErrorEventHandler prev;
+                    handler = this.OnErrorEvent;
                     do {
                         prev = handler;
-                        TorteBex.IVFMediaPlayerXEvents_OnErrorEventHandler newValue = ((TorteBex.IVFMediaPlayerXEvents_OnErrorEventHandler)(System.Delegate.Remove(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.i, newValue, prev);
+                        IVFMediaPlayerXEvents_OnErrorEventHandler newValue = ((IVFMediaPlayerXEvents_OnErrorEventHandler)(System.Delegate.Remove(prev, value)));
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnErrorEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
             }
             
-            public event TorteBex.IVFMediaPlayerXEvents_OnKeyDownEventHandler OnKeyDown {
+            public event IVFMediaPlayerXEvents_OnKeyDownEventHandler OnKeyDown {
                 add {
-                    TorteBex.IVFMediaPlayerXEvents_OnKeyDownEventHandler handler;
-                    TorteBex.IVFMediaPlayerXEvents_OnKeyDownEventHandler prev;
-                    handler = this.j;
+                    IVFMediaPlayerXEvents_OnKeyDownEventHandler handler;
+                    IVFMediaPlayerXEvents_OnKeyDownEventHandler prev;
+                    handler = this.OnKeyDownEvent;
                     do {
                         prev = handler;
-                        TorteBex.IVFMediaPlayerXEvents_OnKeyDownEventHandler newValue = ((TorteBex.IVFMediaPlayerXEvents_OnKeyDownEventHandler)(System.Delegate.Combine(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.j, newValue, prev);
+                        IVFMediaPlayerXEvents_OnKeyDownEventHandler newValue = ((IVFMediaPlayerXEvents_OnKeyDownEventHandler)(System.Delegate.Combine(prev, value)));
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnKeyDownEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
                 remove {
-                    TorteBex.IVFMediaPlayerXEvents_OnKeyDownEventHandler handler;
-                    TorteBex.IVFMediaPlayerXEvents_OnKeyDownEventHandler prev;
-                    handler = this.j;
+                    IVFMediaPlayerXEvents_OnKeyDownEventHandler handler;
+                    IVFMediaPlayerXEvents_OnKeyDownEventHandler prev;
+                    handler = this.OnKeyDownEvent;
                     do {
                         prev = handler;
-                        TorteBex.IVFMediaPlayerXEvents_OnKeyDownEventHandler newValue = ((TorteBex.IVFMediaPlayerXEvents_OnKeyDownEventHandler)(System.Delegate.Remove(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.j, newValue, prev);
+                        IVFMediaPlayerXEvents_OnKeyDownEventHandler newValue = ((IVFMediaPlayerXEvents_OnKeyDownEventHandler)(System.Delegate.Remove(prev, value)));
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnKeyDownEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
             }
             
-            public event TorteBex.IVFMediaPlayerXEvents_OnKeyUpEventHandler OnKeyUp {
+            public event IVFMediaPlayerXEvents_OnKeyUpEventHandler OnKeyUp {
                 add {
-                    TorteBex.IVFMediaPlayerXEvents_OnKeyUpEventHandler handler;
-                    TorteBex.IVFMediaPlayerXEvents_OnKeyUpEventHandler prev;
-                    handler = this.k;
+                    IVFMediaPlayerXEvents_OnKeyUpEventHandler handler;
+                    IVFMediaPlayerXEvents_OnKeyUpEventHandler prev;
+                    handler = this.OnKeyUpEvent;
                     do {
                         prev = handler;
-                        TorteBex.IVFMediaPlayerXEvents_OnKeyUpEventHandler newValue = ((TorteBex.IVFMediaPlayerXEvents_OnKeyUpEventHandler)(System.Delegate.Combine(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.k, newValue, prev);
+                        IVFMediaPlayerXEvents_OnKeyUpEventHandler newValue = ((IVFMediaPlayerXEvents_OnKeyUpEventHandler)(System.Delegate.Combine(prev, value)));
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnKeyUpEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
                 remove {
-                    TorteBex.IVFMediaPlayerXEvents_OnKeyUpEventHandler handler;
-                    TorteBex.IVFMediaPlayerXEvents_OnKeyUpEventHandler prev;
-                    handler = this.k;
+                    IVFMediaPlayerXEvents_OnKeyUpEventHandler handler;
+                    IVFMediaPlayerXEvents_OnKeyUpEventHandler prev;
+                    handler = this.OnKeyUpEvent;
                     do {
                         prev = handler;
-                        TorteBex.IVFMediaPlayerXEvents_OnKeyUpEventHandler newValue = ((TorteBex.IVFMediaPlayerXEvents_OnKeyUpEventHandler)(System.Delegate.Remove(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.k, newValue, prev);
+                        IVFMediaPlayerXEvents_OnKeyUpEventHandler newValue = ((IVFMediaPlayerXEvents_OnKeyUpEventHandler)(System.Delegate.Remove(prev, value)));
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnKeyUpEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
             }
             
-            public event TorteBex.IVFMediaPlayerXEvents_OnMotionEventHandler OnMotion {
+            public event IVFMediaPlayerXEvents_OnMotionEventHandler OnMotion {
                 add {
-                    TorteBex.IVFMediaPlayerXEvents_OnMotionEventHandler handler;
-                    TorteBex.IVFMediaPlayerXEvents_OnMotionEventHandler prev;
-                    handler = this.l;
+                    IVFMediaPlayerXEvents_OnMotionEventHandler handler;
+                    IVFMediaPlayerXEvents_OnMotionEventHandler prev;
+                    handler = this.OnMotionEvent;
                     do {
                         prev = handler;
-                        TorteBex.IVFMediaPlayerXEvents_OnMotionEventHandler newValue = ((TorteBex.IVFMediaPlayerXEvents_OnMotionEventHandler)(System.Delegate.Combine(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.l, newValue, prev);
+                        IVFMediaPlayerXEvents_OnMotionEventHandler newValue = ((IVFMediaPlayerXEvents_OnMotionEventHandler)(System.Delegate.Combine(prev, value)));
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnMotionEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
                 remove {
-                    TorteBex.IVFMediaPlayerXEvents_OnMotionEventHandler handler;
-                    TorteBex.IVFMediaPlayerXEvents_OnMotionEventHandler prev;
-                    handler = this.l;
+                    IVFMediaPlayerXEvents_OnMotionEventHandler handler;
+                    IVFMediaPlayerXEvents_OnMotionEventHandler prev;
+                    handler = this.OnMotionEvent;
                     do {
                         prev = handler;
-                        TorteBex.IVFMediaPlayerXEvents_OnMotionEventHandler newValue = ((TorteBex.IVFMediaPlayerXEvents_OnMotionEventHandler)(System.Delegate.Remove(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.l, newValue, prev);
+                        IVFMediaPlayerXEvents_OnMotionEventHandler newValue = ((IVFMediaPlayerXEvents_OnMotionEventHandler)(System.Delegate.Remove(prev, value)));
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnMotionEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
             }
             
-            public event TorteBex.IVFMediaPlayerXEvents_OnMouseDownEventHandler OnMouseDown {
+            public event IVFMediaPlayerXEvents_OnMouseDownEventHandler OnMouseDown {
                 add {
-                    TorteBex.IVFMediaPlayerXEvents_OnMouseDownEventHandler handler;
-                    TorteBex.IVFMediaPlayerXEvents_OnMouseDownEventHandler prev;
-                    handler = this.m;
+                    IVFMediaPlayerXEvents_OnMouseDownEventHandler handler;
+                    IVFMediaPlayerXEvents_OnMouseDownEventHandler prev;
+                    handler = this.OnMouseDownEvent;
                     do {
                         prev = handler;
-                        TorteBex.IVFMediaPlayerXEvents_OnMouseDownEventHandler newValue = ((TorteBex.IVFMediaPlayerXEvents_OnMouseDownEventHandler)(System.Delegate.Combine(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.m, newValue, prev);
+                        IVFMediaPlayerXEvents_OnMouseDownEventHandler newValue = ((IVFMediaPlayerXEvents_OnMouseDownEventHandler)(System.Delegate.Combine(prev, value)));
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnMouseDownEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
                 remove {
-                    TorteBex.IVFMediaPlayerXEvents_OnMouseDownEventHandler handler;
-                    TorteBex.IVFMediaPlayerXEvents_OnMouseDownEventHandler prev;
-                    handler = this.m;
+                    IVFMediaPlayerXEvents_OnMouseDownEventHandler handler;
+                    IVFMediaPlayerXEvents_OnMouseDownEventHandler prev;
+                    handler = this.OnMouseDownEvent;
                     do {
                         prev = handler;
-                        TorteBex.IVFMediaPlayerXEvents_OnMouseDownEventHandler newValue = ((TorteBex.IVFMediaPlayerXEvents_OnMouseDownEventHandler)(System.Delegate.Remove(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.m, newValue, prev);
+                        IVFMediaPlayerXEvents_OnMouseDownEventHandler newValue = ((IVFMediaPlayerXEvents_OnMouseDownEventHandler)(System.Delegate.Remove(prev, value)));
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnMouseDownEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
             }
             
-            public event TorteBex.IVFMediaPlayerXEvents_OnMouseUpEventHandler OnMouseUp {
+            public event IVFMediaPlayerXEvents_OnMouseUpEventHandler OnMouseUp {
                 add {
-                    TorteBex.IVFMediaPlayerXEvents_OnMouseUpEventHandler handler;
-                    TorteBex.IVFMediaPlayerXEvents_OnMouseUpEventHandler prev;
-                    handler = this.n;
+                    IVFMediaPlayerXEvents_OnMouseUpEventHandler handler;
+                    IVFMediaPlayerXEvents_OnMouseUpEventHandler prev;
+                    handler = this.OnMouseUpEvent;
                     do {
                         prev = handler;
-                        TorteBex.IVFMediaPlayerXEvents_OnMouseUpEventHandler newValue = ((TorteBex.IVFMediaPlayerXEvents_OnMouseUpEventHandler)(System.Delegate.Combine(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.n, newValue, prev);
+                        IVFMediaPlayerXEvents_OnMouseUpEventHandler newValue = ((IVFMediaPlayerXEvents_OnMouseUpEventHandler)(System.Delegate.Combine(prev, value)));
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnMouseUpEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
                 remove {
-                    TorteBex.IVFMediaPlayerXEvents_OnMouseUpEventHandler handler;
-                    TorteBex.IVFMediaPlayerXEvents_OnMouseUpEventHandler prev;
-                    handler = this.n;
+                    IVFMediaPlayerXEvents_OnMouseUpEventHandler handler;
+                    IVFMediaPlayerXEvents_OnMouseUpEventHandler prev;
+                    handler = this.OnMouseUpEvent;
                     do {
                         prev = handler;
-                        TorteBex.IVFMediaPlayerXEvents_OnMouseUpEventHandler newValue = ((TorteBex.IVFMediaPlayerXEvents_OnMouseUpEventHandler)(System.Delegate.Remove(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.n, newValue, prev);
+                        IVFMediaPlayerXEvents_OnMouseUpEventHandler newValue = ((IVFMediaPlayerXEvents_OnMouseUpEventHandler)(System.Delegate.Remove(prev, value)));
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnMouseUpEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
@@ -332,22 +332,22 @@ namespace AxTorteBex {
                 add {
                     System.EventHandler handler;
                     System.EventHandler prev;
-                    handler = this.o;
+                    handler = this.OnMouseClickEvent;
                     do {
                         prev = handler;
                         System.EventHandler newValue = ((System.EventHandler)(System.Delegate.Combine(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.o, newValue, prev);
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnMouseClickEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
                 remove {
                     System.EventHandler handler;
                     System.EventHandler prev;
-                    handler = this.o;
+                    handler = this.OnMouseClickEvent;
                     do {
                         prev = handler;
                         System.EventHandler newValue = ((System.EventHandler)(System.Delegate.Remove(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.o, newValue, prev);
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnMouseClickEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
@@ -357,47 +357,47 @@ namespace AxTorteBex {
                 add {
                     System.EventHandler handler;
                     System.EventHandler prev;
-                    handler = this.p;
+                    handler = this.OnMouseDoubleClickEvent;
                     do {
                         prev = handler;
                         System.EventHandler newValue = ((System.EventHandler)(System.Delegate.Combine(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.p, newValue, prev);
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnMouseDoubleClickEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
                 remove {
                     System.EventHandler handler;
                     System.EventHandler prev;
-                    handler = this.p;
+                    handler = this.OnMouseDoubleClickEvent;
                     do {
                         prev = handler;
                         System.EventHandler newValue = ((System.EventHandler)(System.Delegate.Remove(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.p, newValue, prev);
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnMouseDoubleClickEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
             }
             
-            public event TorteBex.IVFMediaPlayerXEvents_OnMouseMoveEventHandler OnMouseMove {
+            public event IVFMediaPlayerXEvents_OnMouseMoveEventHandler OnMouseMove {
                 add {
-                    TorteBex.IVFMediaPlayerXEvents_OnMouseMoveEventHandler handler;
-                    TorteBex.IVFMediaPlayerXEvents_OnMouseMoveEventHandler prev;
-                    handler = this.r;
+                    IVFMediaPlayerXEvents_OnMouseMoveEventHandler handler;
+                    IVFMediaPlayerXEvents_OnMouseMoveEventHandler prev;
+                    handler = this.OnMouseMoveEvent;
                     do {
                         prev = handler;
-                        TorteBex.IVFMediaPlayerXEvents_OnMouseMoveEventHandler newValue = ((TorteBex.IVFMediaPlayerXEvents_OnMouseMoveEventHandler)(System.Delegate.Combine(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.r, newValue, prev);
+                        IVFMediaPlayerXEvents_OnMouseMoveEventHandler newValue = ((IVFMediaPlayerXEvents_OnMouseMoveEventHandler)(System.Delegate.Combine(prev, value)));
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnMouseMoveEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
                 remove {
-                    TorteBex.IVFMediaPlayerXEvents_OnMouseMoveEventHandler handler;
-                    TorteBex.IVFMediaPlayerXEvents_OnMouseMoveEventHandler prev;
-                    handler = this.r;
+                    IVFMediaPlayerXEvents_OnMouseMoveEventHandler handler;
+                    IVFMediaPlayerXEvents_OnMouseMoveEventHandler prev;
+                    handler = this.OnMouseMoveEvent;
                     do {
                         prev = handler;
-                        TorteBex.IVFMediaPlayerXEvents_OnMouseMoveEventHandler newValue = ((TorteBex.IVFMediaPlayerXEvents_OnMouseMoveEventHandler)(System.Delegate.Remove(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.r, newValue, prev);
+                        IVFMediaPlayerXEvents_OnMouseMoveEventHandler newValue = ((IVFMediaPlayerXEvents_OnMouseMoveEventHandler)(System.Delegate.Remove(prev, value)));
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnMouseMoveEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
@@ -407,22 +407,22 @@ namespace AxTorteBex {
                 add {
                     System.EventHandler handler;
                     System.EventHandler prev;
-                    handler = this.s;
+                    handler = this.OnMouseEnterEvent;
                     do {
                         prev = handler;
                         System.EventHandler newValue = ((System.EventHandler)(System.Delegate.Combine(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.s, newValue, prev);
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnMouseEnterEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
                 remove {
                     System.EventHandler handler;
                     System.EventHandler prev;
-                    handler = this.s;
+                    handler = this.OnMouseEnterEvent;
                     do {
                         prev = handler;
                         System.EventHandler newValue = ((System.EventHandler)(System.Delegate.Remove(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.s, newValue, prev);
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnMouseEnterEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
@@ -432,72 +432,72 @@ namespace AxTorteBex {
                 add {
                     System.EventHandler handler;
                     System.EventHandler prev;
-                    handler = this.t;
+                    handler = this.OnMouseLeaveEvent;
                     do {
                         prev = handler;
                         System.EventHandler newValue = ((System.EventHandler)(System.Delegate.Combine(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.t, newValue, prev);
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnMouseLeaveEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
                 remove {
                     System.EventHandler handler;
                     System.EventHandler prev;
-                    handler = this.t;
+                    handler = this.OnMouseLeaveEvent;
                     do {
                         prev = handler;
                         System.EventHandler newValue = ((System.EventHandler)(System.Delegate.Remove(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.t, newValue, prev);
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnMouseLeaveEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
             }
             
-            public event TorteBex.IVFMediaPlayerXEvents_OnMouseWheelDownEventHandler OnMouseWheelDown {
+            public event IVFMediaPlayerXEvents_OnMouseWheelDownEventHandler OnMouseWheelDown {
                 add {
-                    TorteBex.IVFMediaPlayerXEvents_OnMouseWheelDownEventHandler handler;
-                    TorteBex.IVFMediaPlayerXEvents_OnMouseWheelDownEventHandler prev;
-                    handler = this.u;
+                    IVFMediaPlayerXEvents_OnMouseWheelDownEventHandler handler;
+                    IVFMediaPlayerXEvents_OnMouseWheelDownEventHandler prev;
+                    handler = this.OnMouseWheelDownEvent;
                     do {
                         prev = handler;
-                        TorteBex.IVFMediaPlayerXEvents_OnMouseWheelDownEventHandler newValue = ((TorteBex.IVFMediaPlayerXEvents_OnMouseWheelDownEventHandler)(System.Delegate.Combine(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.u, newValue, prev);
+                        IVFMediaPlayerXEvents_OnMouseWheelDownEventHandler newValue = ((IVFMediaPlayerXEvents_OnMouseWheelDownEventHandler)(System.Delegate.Combine(prev, value)));
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnMouseWheelDownEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
                 remove {
-                    TorteBex.IVFMediaPlayerXEvents_OnMouseWheelDownEventHandler handler;
-                    TorteBex.IVFMediaPlayerXEvents_OnMouseWheelDownEventHandler prev;
-                    handler = this.u;
+                    IVFMediaPlayerXEvents_OnMouseWheelDownEventHandler handler;
+                    IVFMediaPlayerXEvents_OnMouseWheelDownEventHandler prev;
+                    handler = this.OnMouseWheelDownEvent;
                     do {
                         prev = handler;
-                        TorteBex.IVFMediaPlayerXEvents_OnMouseWheelDownEventHandler newValue = ((TorteBex.IVFMediaPlayerXEvents_OnMouseWheelDownEventHandler)(System.Delegate.Remove(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.u, newValue, prev);
+                        IVFMediaPlayerXEvents_OnMouseWheelDownEventHandler newValue = ((IVFMediaPlayerXEvents_OnMouseWheelDownEventHandler)(System.Delegate.Remove(prev, value)));
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnMouseWheelDownEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
             }
             
-            public event TorteBex.IVFMediaPlayerXEvents_OnMouseWheelUpEventHandler OnMouseWheelUp {
+            public event IVFMediaPlayerXEvents_OnMouseWheelUpEventHandler OnMouseWheelUp {
                 add {
-                    TorteBex.IVFMediaPlayerXEvents_OnMouseWheelUpEventHandler handler;
-                    TorteBex.IVFMediaPlayerXEvents_OnMouseWheelUpEventHandler prev;
-                    handler = this.v;
+                    IVFMediaPlayerXEvents_OnMouseWheelUpEventHandler handler;
+                    IVFMediaPlayerXEvents_OnMouseWheelUpEventHandler prev;
+                    handler = this.OnMouseWheelUpEvent;
                     do {
                         prev = handler;
-                        TorteBex.IVFMediaPlayerXEvents_OnMouseWheelUpEventHandler newValue = ((TorteBex.IVFMediaPlayerXEvents_OnMouseWheelUpEventHandler)(System.Delegate.Combine(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.v, newValue, prev);
+                        IVFMediaPlayerXEvents_OnMouseWheelUpEventHandler newValue = ((IVFMediaPlayerXEvents_OnMouseWheelUpEventHandler)(System.Delegate.Combine(prev, value)));
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnMouseWheelUpEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
                 remove {
-                    TorteBex.IVFMediaPlayerXEvents_OnMouseWheelUpEventHandler handler;
-                    TorteBex.IVFMediaPlayerXEvents_OnMouseWheelUpEventHandler prev;
-                    handler = this.v;
+                    IVFMediaPlayerXEvents_OnMouseWheelUpEventHandler handler;
+                    IVFMediaPlayerXEvents_OnMouseWheelUpEventHandler prev;
+                    handler = this.OnMouseWheelUpEvent;
                     do {
                         prev = handler;
-                        TorteBex.IVFMediaPlayerXEvents_OnMouseWheelUpEventHandler newValue = ((TorteBex.IVFMediaPlayerXEvents_OnMouseWheelUpEventHandler)(System.Delegate.Remove(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.v, newValue, prev);
+                        IVFMediaPlayerXEvents_OnMouseWheelUpEventHandler newValue = ((IVFMediaPlayerXEvents_OnMouseWheelUpEventHandler)(System.Delegate.Remove(prev, value)));
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnMouseWheelUpEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
@@ -507,22 +507,22 @@ namespace AxTorteBex {
                 add {
                     System.EventHandler handler;
                     System.EventHandler prev;
-                    handler = this.w;
+                    handler = this.OnStartEvent;
                     do {
                         prev = handler;
                         System.EventHandler newValue = ((System.EventHandler)(System.Delegate.Combine(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.w, newValue, prev);
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnStartEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
                 remove {
                     System.EventHandler handler;
                     System.EventHandler prev;
-                    handler = this.w;
+                    handler = this.OnStartEvent;
                     do {
                         prev = handler;
                         System.EventHandler newValue = ((System.EventHandler)(System.Delegate.Remove(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.w, newValue, prev);
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnStartEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
@@ -532,72 +532,72 @@ namespace AxTorteBex {
                 add {
                     System.EventHandler handler;
                     System.EventHandler prev;
-                    handler = this.z;
+                    handler = this.OnStopEvent;
                     do {
                         prev = handler;
                         System.EventHandler newValue = ((System.EventHandler)(System.Delegate.Combine(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.z, newValue, prev);
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnStopEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
                 remove {
                     System.EventHandler handler;
                     System.EventHandler prev;
-                    handler = this.z;
+                    handler = this.OnStopEvent;
                     do {
                         prev = handler;
                         System.EventHandler newValue = ((System.EventHandler)(System.Delegate.Remove(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.z, newValue, prev);
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnStopEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
             }
             
-            public event TorteBex.IVFMediaPlayerXEvents_OnVideoFrameHEventHandler OnVideoFrameH {
+            public event IVFMediaPlayerXEvents_OnVideoFrameHEventHandler OnVideoFrameH {
                 add {
-                    TorteBex.IVFMediaPlayerXEvents_OnVideoFrameHEventHandler handler;
-                    TorteBex.IVFMediaPlayerXEvents_OnVideoFrameHEventHandler prev;
-                    handler = this.aa;
+                    IVFMediaPlayerXEvents_OnVideoFrameHEventHandler handler;
+                    IVFMediaPlayerXEvents_OnVideoFrameHEventHandler prev;
+                    handler = this.OnVideoFrameHEvent;
                     do {
                         prev = handler;
-                        TorteBex.IVFMediaPlayerXEvents_OnVideoFrameHEventHandler newValue = ((TorteBex.IVFMediaPlayerXEvents_OnVideoFrameHEventHandler)(System.Delegate.Combine(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.aa, newValue, prev);
+                        IVFMediaPlayerXEvents_OnVideoFrameHEventHandler newValue = ((IVFMediaPlayerXEvents_OnVideoFrameHEventHandler)(System.Delegate.Combine(prev, value)));
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnVideoFrameHEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
                 remove {
-                    TorteBex.IVFMediaPlayerXEvents_OnVideoFrameHEventHandler handler;
-                    TorteBex.IVFMediaPlayerXEvents_OnVideoFrameHEventHandler prev;
-                    handler = this.aa;
+                    IVFMediaPlayerXEvents_OnVideoFrameHEventHandler handler;
+                    IVFMediaPlayerXEvents_OnVideoFrameHEventHandler prev;
+                    handler = this.OnVideoFrameHEvent;
                     do {
                         prev = handler;
-                        TorteBex.IVFMediaPlayerXEvents_OnVideoFrameHEventHandler newValue = ((TorteBex.IVFMediaPlayerXEvents_OnVideoFrameHEventHandler)(System.Delegate.Remove(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.aa, newValue, prev);
+                        IVFMediaPlayerXEvents_OnVideoFrameHEventHandler newValue = ((IVFMediaPlayerXEvents_OnVideoFrameHEventHandler)(System.Delegate.Remove(prev, value)));
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnVideoFrameHEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
             }
             
-            public event TorteBex.IVFMediaPlayerXEvents_OnVideoFrameIEventHandler OnVideoFrameI {
+            public event IVFMediaPlayerXEvents_OnVideoFrameIEventHandler OnVideoFrameI {
                 add {
-                    TorteBex.IVFMediaPlayerXEvents_OnVideoFrameIEventHandler handler;
-                    TorteBex.IVFMediaPlayerXEvents_OnVideoFrameIEventHandler prev;
-                    handler = this.ab;
+                    IVFMediaPlayerXEvents_OnVideoFrameIEventHandler handler;
+                    IVFMediaPlayerXEvents_OnVideoFrameIEventHandler prev;
+                    handler = this.OnVideoFrameIEvent;
                     do {
                         prev = handler;
-                        TorteBex.IVFMediaPlayerXEvents_OnVideoFrameIEventHandler newValue = ((TorteBex.IVFMediaPlayerXEvents_OnVideoFrameIEventHandler)(System.Delegate.Combine(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.ab, newValue, prev);
+                        IVFMediaPlayerXEvents_OnVideoFrameIEventHandler newValue = ((IVFMediaPlayerXEvents_OnVideoFrameIEventHandler)(System.Delegate.Combine(prev, value)));
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnVideoFrameIEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }
                 remove {
-                    TorteBex.IVFMediaPlayerXEvents_OnVideoFrameIEventHandler handler;
-                    TorteBex.IVFMediaPlayerXEvents_OnVideoFrameIEventHandler prev;
-                    handler = this.ab;
+                    IVFMediaPlayerXEvents_OnVideoFrameIEventHandler handler;
+                    IVFMediaPlayerXEvents_OnVideoFrameIEventHandler prev;
+                    handler = this.OnVideoFrameIEvent;
                     do {
                         prev = handler;
-                        TorteBex.IVFMediaPlayerXEvents_OnVideoFrameIEventHandler newValue = ((TorteBex.IVFMediaPlayerXEvents_OnVideoFrameIEventHandler)(System.Delegate.Remove(prev, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.ab, newValue, prev);
+                        IVFMediaPlayerXEvents_OnVideoFrameIEventHandler newValue = ((IVFMediaPlayerXEvents_OnVideoFrameIEventHandler)(System.Delegate.Remove(prev, value)));
+                        handler = System.Threading.Interlocked.CompareExchange(ref this.OnVideoFrameIEvent, newValue, prev);
                     }
                     while ((handler != prev));
                 }

@@ -607,7 +607,7 @@ namespace AxTorteBex
 			}
 			byte0 = 0;
 			byte1 = 0;
-			this.ocx.Info_DVD_Disc_CountryCode(ref byte0, ref byte1);
+			this.ocx.Info_DVD_Disc_CountryCode(out byte0, out byte1);
 		}
 
 		public virtual void Info_DVD_Disc_CountryCodeI(out int byte0, out int byte1)
@@ -618,7 +618,7 @@ namespace AxTorteBex
 			}
 			byte0 = 0;
 			byte1 = 0;
-			this.ocx.Info_DVD_Disc_CountryCodeI(ref byte0, ref byte1);
+			this.ocx.Info_DVD_Disc_CountryCodeI(out byte0, out byte1);
 		}
 
 		public virtual int Info_DVD_Disc_CurrentUOPS()

@@ -22,10 +22,18 @@ namespace AxTorteBex
         
         private System.EventHandler OnAnalysisCompletedEvent;
         
+        private System.EventHandler OnDVDChapterChangedEvent;
+        
+        private System.EventHandler OnDVDDiskEjectedEvent;
+        
+        private System.EventHandler OnDVDDiskInsertedEvent;
+        
         private IVFMediaPlayerXEvents_OnDVDDomainChangedEventHandler OnDVDDomainChangedEvent;
         private IVFMediaPlayerXEvents_OnDVDParentalLevelChangedEventHandler OnDVDParentalLevelChangedEvent;
         
         private IVFMediaPlayerXEvents_OnDVDPlaybackErrorEventHandler OnDVDPlaybackErrorEvent;
+        
+        private System.EventHandler OnDVDTitleChangedEvent;
         
         private System.EventHandler OnDestroyEvent;
         
@@ -51,6 +59,10 @@ namespace AxTorteBex
         
         private IVFMediaPlayerXEvents_OnMouseMoveEventHandler OnMouseMoveEvent;
         
+        private System.EventHandler OnMouseEnterEvent;
+        
+        private System.EventHandler OnMouseLeaveEvent;
+        
         private System.EventHandler OnMouseOutEvent;
         
         private System.EventHandler OnMouseOverEvent;
@@ -62,6 +74,10 @@ namespace AxTorteBex
         private System.EventHandler OnPlayingCompletedEvent;
         
         private System.EventHandler OnPreviewSetupFailEvent;
+        
+        private System.EventHandler OnStartEvent;
+        
+        private System.EventHandler OnStopEvent;
         
         private IVFMediaPlayerXEvents_OnVideoFrameHEventHandler OnVideoFrameHEvent;
         

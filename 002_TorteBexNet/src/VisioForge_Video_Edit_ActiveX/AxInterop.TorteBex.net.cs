@@ -452,146 +452,146 @@ namespace AxTorteBex{
         }
         
         internal void RaiseOnOnDVDChapterChanged(object sender, System.EventArgs e) {
-            if ((this.a != null)) {
-                this.a(sender, e);
+            if ((this.OnDVDChapterChangedEvent != null)) {
+                this.OnDVDChapterChangedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnDVDDomainChanged(object sender, IVFMediaPlayerXEvents_OnDVDDomainChangedEvent e) {
-            if ((this.b != null)) {
-                this.b(sender, e);
+            if ((this.OnDVDDomainChangedEvent != null)) {
+                this.OnDVDDomainChangedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnDVDParentalLevelChanged(object sender, IVFMediaPlayerXEvents_OnDVDParentalLevelChangedEvent e) {
-            if ((this.c != null)) {
-                this.c(sender, e);
+            if ((this.OnDVDParentalLevelChangedEvent != null)) {
+                this.OnDVDParentalLevelChangedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnDVDPlaybackError(object sender, IVFMediaPlayerXEvents_OnDVDPlaybackErrorEvent e) {
-            if ((this.d != null)) {
-                this.d(sender, e);
+            if ((this.OnDVDPlaybackErrorEvent != null)) {
+                this.OnDVDPlaybackErrorEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnDVDTitleChanged(object sender, System.EventArgs e) {
-            if ((this.f != null)) {
-                this.f(sender, e);
+            if ((this.OnDVDTitleChangedEvent != null)) {
+                this.OnDVDTitleChangedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnDVDDiskInserted(object sender, System.EventArgs e) {
-            if ((this.g != null)) {
-                this.g(sender, e);
+            if ((this.OnDVDDiskInsertedEvent != null)) {
+                this.OnDVDDiskInsertedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnDVDDiskEjected(object sender, System.EventArgs e) {
-            if ((this.h != null)) {
-                this.h(sender, e);
+            if ((this.OnDVDDiskEjectedEvent != null)) {
+                this.OnDVDDiskEjectedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnError(object sender, IVFMediaPlayerXEvents_OnErrorEvent e) {
-            if ((this.i != null)) {
-                this.i(sender, e);
+            if ((this.OnErrorEvent != null)) {
+                this.OnErrorEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnKeyDown(object sender, IVFMediaPlayerXEvents_OnKeyDownEvent e) {
-            if ((this.j != null)) {
-                this.j(sender, e);
+            if ((this.OnKeyDownEvent != null)) {
+                this.OnKeyDownEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnKeyUp(object sender, IVFMediaPlayerXEvents_OnKeyUpEvent e) {
-            if ((this.k != null)) {
-                this.k(sender, e);
+            if ((this.OnKeyUpEvent != null)) {
+                this.OnKeyUpEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnMotion(object sender, IVFMediaPlayerXEvents_OnMotionEvent e) {
-            if ((this.l != null)) {
-                this.l(sender, e);
+            if ((this.OnMotionEvent != null)) {
+                this.OnMotionEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnMouseDown(object sender, IVFMediaPlayerXEvents_OnMouseDownEvent e) {
-            if ((this.m != null)) {
-                this.m(sender, e);
+            if ((this.OnMouseDownEvent != null)) {
+                this.OnMouseDownEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnMouseUp(object sender, IVFMediaPlayerXEvents_OnMouseUpEvent e) {
-            if ((this.n != null)) {
-                this.n(sender, e);
+            if ((this.OnMouseUpEvent != null)) {
+                this.OnMouseUpEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnMouseClick(object sender, System.EventArgs e) {
-            if ((this.o != null)) {
-                this.o(sender, e);
+            if ((this.OnMouseClickEvent != null)) {
+                this.OnMouseClickEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnMouseDoubleClick(object sender, System.EventArgs e) {
-            if ((this.p != null)) {
-                this.p(sender, e);
+            if ((this.OnMouseDoubleClickEvent != null)) {
+                this.OnMouseDoubleClickEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnMouseMove(object sender, IVFMediaPlayerXEvents_OnMouseMoveEvent e) {
-            if ((this.r != null)) {
-                this.r(sender, e);
+            if ((this.OnMouseMoveEvent != null)) {
+                this.OnMouseMoveEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnMouseEnter(object sender, System.EventArgs e) {
-            if ((this.s != null)) {
-                this.s(sender, e);
+            if ((this.OnMouseEnterEvent != null)) {
+                this.OnMouseEnterEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnMouseLeave(object sender, System.EventArgs e) {
-            if ((this.t != null)) {
-                this.t(sender, e);
+            if ((this.OnMouseLeaveEvent != null)) {
+                this.OnMouseLeaveEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnMouseWheelDown(object sender, IVFMediaPlayerXEvents_OnMouseWheelDownEvent e) {
-            if ((this.u != null)) {
-                this.u(sender, e);
+            if ((this.OnMouseWheelDownEvent != null)) {
+                this.OnMouseWheelDownEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnMouseWheelUp(object sender, IVFMediaPlayerXEvents_OnMouseWheelUpEvent e) {
-            if ((this.v != null)) {
-                this.v(sender, e);
+            if ((this.OnMouseWheelUpEvent != null)) {
+                this.OnMouseWheelUpEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnStart(object sender, System.EventArgs e) {
-            if ((this.w != null)) {
-                this.w(sender, e);
+            if ((this.OnStartEvent != null)) {
+                this.OnStartEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnStop(object sender, System.EventArgs e) {
-            if ((this.z != null)) {
-                this.z(sender, e);
+            if ((this.OnStopEvent != null)) {
+                this.OnStopEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnVideoFrameH(object sender, IVFMediaPlayerXEvents_OnVideoFrameHEvent e) {
-            if ((this.aa != null)) {
-                this.aa(sender, e);
+            if ((this.OnVideoFrameHEvent != null)) {
+                this.OnVideoFrameHEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnVideoFrameI(object sender, IVFMediaPlayerXEvents_OnVideoFrameIEvent e) {
-            if ((this.ab != null)) {
-                this.ab(sender, e);
+            if ((this.OnVideoFrameIEvent != null)) {
+                this.OnVideoFrameIEvent(sender, e);
             }
         }
     }

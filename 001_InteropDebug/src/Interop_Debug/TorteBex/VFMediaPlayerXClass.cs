@@ -1724,10 +1724,704 @@ namespace TorteBex
         [DispId(532)]
         public virtual extern void Video_Effects_Pan([In] int ID, [In] int StartTime, [In] int StopTime, [In] bool Enabled, [In] int StartX, [In] int StartY, [In] int StartWidth, [In] int StartHeight, [In] int StopX, [In] int StopY, [In] int StopWidth, [In] int StopHeight);
 
+        /// <summary>Loop </summary>
+        [DispId(533)]
+        public virtual extern bool Loop
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Screen_Aspect_Ratio_Override </summary>
+        [DispId(534)]
+        public virtual extern bool Screen_Aspect_Ratio_Override
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Screen_Aspect_Ratio_X </summary>
+        [DispId(535)]
+        public virtual extern int Screen_Aspect_Ratio_X
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Screen_Aspect_Ratio_Y </summary>
+        [DispId(536)]
+        public virtual extern int Screen_Aspect_Ratio_Y
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Audio_Output_Device </summary>
+        [DispId(537)]
+        public virtual extern string Audio_Output_Device
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Audio_Play </summary>
+        [DispId(538)]
+        public virtual extern bool Audio_Play
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Audio_Effects_Enabled </summary>
+        [DispId(539)]
+        public virtual extern bool Audio_Effects_Enabled
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Audio_Sample_Grabber_Enabled </summary>
+        [DispId(540)]
+        public virtual extern bool Audio_Sample_Grabber_Enabled
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Background_Color </summary>
+        [DispId(541)]
+        public virtual extern uint Background_Color
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Background_Image_DrawMode </summary>
+        [DispId(542)]
+        public virtual extern TxVFBGImageDrawMode Background_Image_DrawMode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>ChromaKey_Color </summary>
+        [DispId(543)]
+        public virtual extern TxVFChromaColor ChromaKey_Color
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>ChromaKey_ContrastHigh </summary>
+        [DispId(544)]
+        public virtual extern int ChromaKey_ContrastHigh
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>ChromaKey_ContrastLow </summary>
+        [DispId(545)]
+        public virtual extern int ChromaKey_ContrastLow
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>ChromaKey_Enabled </summary>
+        [DispId(546)]
+        public virtual extern bool ChromaKey_Enabled
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>ChromaKey_ImageFilename </summary>
+        [DispId(547)]
+        public virtual extern string ChromaKey_ImageFilename
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Debug_Dir </summary>
+        [DispId(548)]
+        public virtual extern string Debug_Dir
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Debug_Mode </summary>
+        [DispId(549)]
+        public virtual extern bool Debug_Mode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Encryption_Password </summary>
+        [DispId(550)]
+        public virtual extern string Encryption_Password
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>FilenameOrURL </summary>
+        [DispId(551)]
+        public virtual extern string FilenameOrURL
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Frame_Save_Resize </summary>
+        [DispId(552)]
+        public virtual extern bool Frame_Save_Resize
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Frame_Save_Resize_Height </summary>
+        [DispId(553)]
+        public virtual extern int Frame_Save_Resize_Height
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Frame_Save_Resize_Width </summary>
+        [DispId(554)]
+        public virtual extern int Frame_Save_Resize_Width
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Frame_Save_ZoomRatio </summary>
+        [DispId(555)]
+        public virtual extern double Frame_Save_ZoomRatio
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>MotionDetection_Compare_Blue </summary>
+        [DispId(556)]
+        public virtual extern bool MotionDetection_Compare_Blue
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>MotionDetection_Compare_Green </summary>
+        [DispId(557)]
+        public virtual extern bool MotionDetection_Compare_Green
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>MotionDetection_Compare_Greyscale </summary>
+        [DispId(558)]
+        public virtual extern bool MotionDetection_Compare_Greyscale
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>MotionDetection_Compare_Red </summary>
+        [DispId(559)]
+        public virtual extern bool MotionDetection_Compare_Red
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>MotionDetection_DropFrames_Enabled </summary>
+        [DispId(560)]
+        public virtual extern bool MotionDetection_DropFrames_Enabled
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>MotionDetection_DropFrames_Threshold </summary>
+        [DispId(561)]
+        public virtual extern int MotionDetection_DropFrames_Threshold
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>MotionDetection_Enabled </summary>
+        [DispId(562)]
+        public virtual extern bool MotionDetection_Enabled
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>MotionDetection_FrameInterval </summary>
+        [DispId(563)]
+        public virtual extern int MotionDetection_FrameInterval
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>MotionDetection_Highlight_Color </summary>
+        [DispId(564)]
+        public virtual extern int MotionDetection_Highlight_Color
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>MotionDetection_Highlight_Enabled </summary>
+        [DispId(565)]
+        public virtual extern bool MotionDetection_Highlight_Enabled
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>MotionDetection_Highlight_Threshold </summary>
+        [DispId(566)]
+        public virtual extern int MotionDetection_Highlight_Threshold
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>MotionDetection_Matrix_Height </summary>
+        [DispId(567)]
+        public virtual extern int MotionDetection_Matrix_Height
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>MotionDetection_Matrix_Width </summary>
+        [DispId(568)]
+        public virtual extern int MotionDetection_Matrix_Width
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Screen_Flip_Horizontal </summary>
+        [DispId(569)]
+        public virtual extern bool Screen_Flip_Horizontal
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Screen_Flip_Vertical </summary>
+        [DispId(570)]
+        public virtual extern bool Screen_Flip_Vertical
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Screen_Stretch </summary>
+        [DispId(571)]
+        public virtual extern bool Screen_Stretch
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Screen_VideoRenderer </summary>
+        [DispId(572)]
+        public virtual extern TxVFVideoRenderer Screen_VideoRenderer
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Screen_VR_FullScreen </summary>
+        [DispId(573)]
+        public virtual extern bool Screen_VR_FullScreen
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Screen_Zoom_Ratio </summary>
+        [DispId(574)]
+        public virtual extern int Screen_Zoom_Ratio
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Screen_Zoom_ShiftX </summary>
+        [DispId(575)]
+        public virtual extern int Screen_Zoom_ShiftX
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Screen_Zoom_ShiftY </summary>
+        [DispId(576)]
+        public virtual extern int Screen_Zoom_ShiftY
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Source_Mode </summary>
+        [DispId(577)]
+        public virtual extern TxVFSourceMode Source_Mode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Source_Stream_Size </summary>
+        [DispId(578)]
+        public virtual extern int Source_Stream_Size
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Status </summary>
+        [DispId(579)]
+        public virtual extern TxVFPlayerStatus Status
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        /// <summary>Screen_Video_Renderer_Deinterlace_Mode </summary>
+        [DispId(580)]
+        public virtual extern string Screen_Video_Renderer_Deinterlace_Mode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Screen_Video_Renderer_Deinterlace_UseDefault </summary>
+        [DispId(581)]
+        public virtual extern bool Screen_Video_Renderer_Deinterlace_UseDefault
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Selection_Active </summary>
+        [DispId(582)]
+        public virtual extern bool Selection_Active
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Selection_Start </summary>
+        [DispId(583)]
+        public virtual extern int Selection_Start
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Selection_Stop </summary>
+        [DispId(584)]
+        public virtual extern int Selection_Stop
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Source_Stream_Audio_Present </summary>
+        [DispId(585)]
+        public virtual extern bool Source_Stream_Audio_Present
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Source_Stream_Video_Present </summary>
+        [DispId(586)]
+        public virtual extern bool Source_Stream_Video_Present
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Video_Crop_Bottom </summary>
+        [DispId(587)]
+        public virtual extern int Video_Crop_Bottom
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Video_Crop_Left </summary>
+        [DispId(588)]
+        public virtual extern int Video_Crop_Left
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Video_Crop_Right </summary>
+        [DispId(589)]
+        public virtual extern int Video_Crop_Right
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Video_Crop_Top </summary>
+        [DispId(590)]
+        public virtual extern int Video_Crop_Top
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Video_Decoder </summary>
+        [DispId(591)]
+        public virtual extern string Video_Decoder
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Video_ResizeOrCrop_Enabled </summary>
+        [DispId(592)]
+        public virtual extern bool Video_ResizeOrCrop_Enabled
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Video_Resize_LetterBox </summary>
+        [DispId(593)]
+        public virtual extern bool Video_Resize_LetterBox
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Video_Resize_Mode </summary>
+        [DispId(594)]
+        public virtual extern TxVFResizeMode Video_Resize_Mode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Video_Resize_NewHeight </summary>
+        [DispId(595)]
+        public virtual extern int Video_Resize_NewHeight
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Video_Resize_NewWidth </summary>
+        [DispId(596)]
+        public virtual extern int Video_Resize_NewWidth
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>Video_Effects_Enabled </summary>
+        [DispId(597)]
+        public virtual extern bool Video_Effects_Enabled
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>ParentBackground </summary>
+        [DispId(598)]
+        public virtual extern bool ParentBackground
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>DoubleBuffered </summary>
+        [DispId(599)]
+        public virtual extern bool DoubleBuffered
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>AlignDisabled </summary>
+        [DispId(600)]
+        public virtual extern bool AlignDisabled
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        /// <summary>VisibleDockClientCount </summary>
+        [DispId(601)]
+        public virtual extern int VisibleDockClientCount
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
         /// <summary>DrawTextBiDiModeFlagsReadingOnly </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(602)]
         public virtual extern int DrawTextBiDiModeFlagsReadingOnly();
+
+        /// <summary>Enabled </summary>
+        [DispId(-514)]
+        public virtual extern bool Enabled
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
 
         /// <summary>InitiateAction </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -1749,9 +2443,101 @@ namespace TorteBex
         [DispId(606)]
         public virtual extern bool UseRightToLeftScrollBar();
 
+        /// <summary>Visible </summary>
+        [DispId(607)]
+        public virtual extern bool Visible
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
         /// <summary>SetSubComponent </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(608)]
         public virtual extern void SetSubComponent([In] bool IsSubComponent);
+
+        /// <summary>Source_Stream </summary>
+        [DispId(609)]
+        public virtual extern object Source_Stream
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        /// <summary>OnDVDChapterChanged </summary>
+        public virtual extern event IVFMediaPlayerXEvents_OnDVDChapterChangedEventHandler OnDVDChapterChanged;
+
+        /// <summary>OnDVDDomainChanged </summary>
+        public virtual extern event IVFMediaPlayerXEvents_OnDVDDomainChangedEventHandler OnDVDDomainChanged;
+
+        /// <summary>OnDVDParentalLevelChanged </summary>
+        public virtual extern event IVFMediaPlayerXEvents_OnDVDParentalLevelChangedEventHandler OnDVDParentalLevelChanged;
+
+        /// <summary>OnDVDPlaybackError </summary>
+        public virtual extern event IVFMediaPlayerXEvents_OnDVDPlaybackErrorEventHandler OnDVDPlaybackError;
+
+        /// <summary>OnDVDTitleChanged </summary>
+        public virtual extern event IVFMediaPlayerXEvents_OnDVDTitleChangedEventHandler OnDVDTitleChanged;
+
+        /// <summary>OnDVDDiskInserted </summary>
+        public virtual extern event IVFMediaPlayerXEvents_OnDVDDiskInsertedEventHandler OnDVDDiskInserted;
+
+        /// <summary>OnDVDDiskEjected </summary>
+        public virtual extern event IVFMediaPlayerXEvents_OnDVDDiskEjectedEventHandler OnDVDDiskEjected;
+
+        /// <summary>OnError </summary>
+        public virtual extern event IVFMediaPlayerXEvents_OnErrorEventHandler OnError;
+
+        /// <summary>OnKeyDown </summary>
+        public virtual extern event IVFMediaPlayerXEvents_OnKeyDownEventHandler OnKeyDown;
+
+        /// <summary>OnKeyUp </summary>
+        public virtual extern event IVFMediaPlayerXEvents_OnKeyUpEventHandler OnKeyUp;
+
+        /// <summary>OnMotion </summary>
+        public virtual extern event IVFMediaPlayerXEvents_OnMotionEventHandler OnMotion;
+
+        /// <summary>OnMouseDown </summary>
+        public virtual extern event IVFMediaPlayerXEvents_OnMouseDownEventHandler OnMouseDown;
+
+        /// <summary>OnMouseUp </summary>
+        public virtual extern event IVFMediaPlayerXEvents_OnMouseUpEventHandler OnMouseUp;
+
+        /// <summary>OnMouseClick </summary>
+        public virtual extern event IVFMediaPlayerXEvents_OnMouseClickEventHandler OnMouseClick;
+
+        /// <summary>OnMouseDoubleClick </summary>
+        public virtual extern event IVFMediaPlayerXEvents_OnMouseDoubleClickEventHandler OnMouseDoubleClick;
+
+        /// <summary>OnMouseMove </summary>
+        public virtual extern event IVFMediaPlayerXEvents_OnMouseMoveEventHandler OnMouseMove;
+
+        /// <summary>OnMouseEnter </summary>
+        public virtual extern event IVFMediaPlayerXEvents_OnMouseEnterEventHandler OnMouseEnter;
+
+        /// <summary>OnMouseLeave </summary>
+        public virtual extern event IVFMediaPlayerXEvents_OnMouseLeaveEventHandler OnMouseLeave;
+
+        /// <summary>OnMouseWheelDown </summary>
+        public virtual extern event IVFMediaPlayerXEvents_OnMouseWheelDownEventHandler OnMouseWheelDown;
+
+        /// <summary>OnMouseWheelUp </summary>
+        public virtual extern event IVFMediaPlayerXEvents_OnMouseWheelUpEventHandler OnMouseWheelUp;
+
+        /// <summary>OnStart </summary>
+        public virtual extern event IVFMediaPlayerXEvents_OnStartEventHandler OnStart;
+
+        /// <summary>OnStop </summary>
+        public virtual extern event IVFMediaPlayerXEvents_OnStopEventHandler OnStop;
+
+        /// <summary>OnVideoFrameH </summary>
+        public virtual extern event IVFMediaPlayerXEvents_OnVideoFrameHEventHandler OnVideoFrameH;
+
+        /// <summary>OnVideoFrameI </summary>
+        public virtual extern event IVFMediaPlayerXEvents_OnVideoFrameIEventHandler OnVideoFrameI;
     }
 }
