@@ -420,6 +420,7 @@ namespace TorteBex
     [ComVisible(false)]
     public delegate void IVFMediaPlayerXEvents_OnVideoFrameIEventHandler([In] int Frame, [In] int StartTime, [In] int StopTime);
 
+    [ComEventInterface(typeof(IVFMediaPlayerXEvents), typeof(IVFMediaPlayerXEvents_EventProvider))]
     [ComVisible(false)]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface IVFMediaPlayerXEvents_Event

@@ -39,7 +39,7 @@ namespace TorteBex.Tests
                 var recorder = new Recorder { Name = controlEvent.Name, Received = received };
                 controlEvent.AddEventHandler(control, Delegate.CreateDelegate(controlEvent.EventHandlerType, recorder, typeof(Recorder).GetMethod("Handle")));
             }
-            var args = typeof(IVFMediaPlayerXEvents).GetMethod(name).GetParameters().Select((p, i) => Sample(p.ParameterType, i)).ToArray();
+            var args = Arguments(name);
 
             standIn.Raise(name, (object[])args.Clone());
 
@@ -49,13 +49,18 @@ namespace TorteBex.Tests
             Assert.Equal(args, raised.Value[1].GetType().GetFields(BindingFlags.Public | BindingFlags.Instance).Select(f => f.GetValue(raised.Value[1])));
         }
 
-        private static object Sample(Type type, int index)
+        internal static object[] Arguments(string eventName)
+        {
+            return typeof(IVFMediaPlayerXEvents).GetMethod(eventName).GetParameters().Select((p, i) => Sample(p.ParameterType, 101 + i)).ToArray();
+        }
+
+        internal static object Sample(Type type, int seed)
         {
             if (type.IsByRef) type = type.GetElementType();
-            if (type == typeof(string)) return "text" + index;
-            if (type == typeof(bool)) return index % 2 == 0;
+            if (type == typeof(string) || type == typeof(object)) return "value" + seed;
+            if (type == typeof(bool)) return seed % 2 == 1;
             if (type.IsEnum) return Enum.GetValues(type).Cast<object>().Last();
-            return Convert.ChangeType(100 + index, type);
+            return Convert.ChangeType(seed, type);
         }
 
         [Fact]

@@ -26,14 +26,6 @@ namespace TorteBex.Tests
             return controlName == "CtlVisible" ? "Visible" : controlName;
         }
 
-        private static object Sample(Type type, int seed)
-        {
-            if (type == typeof(string) || type == typeof(object)) return "value" + seed;
-            if (type == typeof(bool)) return true;
-            if (type.IsEnum) return Enum.GetValues(type).Cast<object>().Last();
-            return Convert.ChangeType(seed, type);
-        }
-
         [Theory]
         [MemberData(nameof(ForwardedMembers))]
         public void MemberIsForwardedOnceToThePlayerAndItsAnswerComesBack(string name)
@@ -46,7 +38,7 @@ namespace TorteBex.Tests
 
             if (property != null)
             {
-                object value = Sample(property.PropertyType, 7);
+                object value = ControlEventTests.Sample(property.PropertyType, 7);
                 if (property.CanWrite)
                 {
                     property.SetValue(control, value);
@@ -64,12 +56,12 @@ namespace TorteBex.Tests
 
             var method = typeof(AxVFMediaPlayerX).GetMethod(name);
             var parameters = method.GetParameters();
-            var args = parameters.Select((p, i) => p.IsOut ? null : Sample(p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType, 11 + i)).ToArray();
+            var args = parameters.Select((p, i) => p.IsOut ? null : ControlEventTests.Sample(p.ParameterType, 11 + i)).ToArray();
             var sent = (object[])args.Clone();
             var answer = new PlayerStandIn.Answer
             {
-                Return = method.ReturnType == typeof(void) ? null : Sample(method.ReturnType, 42),
-                Out = parameters.Where(p => p.ParameterType.IsByRef).Select((p, i) => Sample(p.ParameterType.GetElementType(), 60 + i)).ToArray(),
+                Return = method.ReturnType == typeof(void) ? null : ControlEventTests.Sample(method.ReturnType, 43),
+                Out = parameters.Where(p => p.ParameterType.IsByRef).Select((p, i) => ControlEventTests.Sample(p.ParameterType, 61 + i)).ToArray(),
             };
             standIn.Answers[playerName] = answer;
 
