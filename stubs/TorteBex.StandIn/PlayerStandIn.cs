@@ -68,49 +68,44 @@ namespace TorteBex.StandIn
             IMethodCallMessage call = (IMethodCallMessage)msg;
             MethodInfo method = (MethodInfo)call.MethodBase;
             object[] args = call.Args;
-            object result;
-            if (method.DeclaringType != typeof(IVFMediaPlayerX))
-            {
-                result = method.Invoke(this, args);
-                return new ReturnMessage(result, args, args.Length, call.LogicalCallContext, call);
-            }
+            object result = method.DeclaringType == typeof(IVFMediaPlayerX) ? AnswerPlayerCall(method, args) : method.Invoke(this, args);
+            return new ReturnMessage(result, args, args.Length, call.LogicalCallContext, call);
+        }
+
+        /// <summary>Records a call of IVFMediaPlayerX, fills its out values into args and returns its answer.</summary>
+        private object AnswerPlayerCall(MethodInfo method, object[] args)
+        {
             Calls.Add(new KeyValuePair<string, object[]>(method.Name, (object[])args.Clone()));
+            object result;
             if (method.IsSpecialName && method.Name.StartsWith("set_"))
             {
                 Properties[method.Name.Substring(4)] = args[0];
-                result = null;
+                return null;
             }
-            else if (method.IsSpecialName)
+            if (method.IsSpecialName)
             {
-                if (!Properties.TryGetValue(method.Name.Substring(4), out result))
-                {
-                    result = DefaultOf(method.ReturnType);
-                }
+                return Properties.TryGetValue(method.Name.Substring(4), out result) ? result : DefaultOf(method.ReturnType);
             }
-            else
+            Answer answer;
+            Answers.TryGetValue(method.Name, out answer);
+            ParameterInfo[] parameters = method.GetParameters();
+            for (int i = 0, o = 0; i < parameters.Length; i++)
             {
-                Answer answer;
-                Answers.TryGetValue(method.Name, out answer);
-                result = answer != null ? answer.Return : DefaultOf(method.ReturnType);
-                ParameterInfo[] parameters = method.GetParameters();
-                for (int i = 0, o = 0; i < parameters.Length; i++)
+                if (parameters[i].ParameterType.IsByRef)
                 {
-                    if (parameters[i].ParameterType.IsByRef)
+                    if (answer != null && o < answer.Out.Length)
                     {
-                        if (answer != null && o < answer.Out.Length)
-                        {
-                            args[i] = answer.Out[o];
-                        }
-                        else if (parameters[i].IsOut)
-                        {
-                            args[i] = DefaultOf(parameters[i].ParameterType.GetElementType());
-                        }
-                        o++;
+                        args[i] = answer.Out[o];
                     }
+                    else if (parameters[i].IsOut)
+                    {
+                        args[i] = DefaultOf(parameters[i].ParameterType.GetElementType());
+                    }
+                    o++;
                 }
-                Act(method.Name);
             }
-            return new ReturnMessage(result, args, args.Length, call.LogicalCallContext, call);
+            Act(method.Name);
+            return answer != null ? answer.Return : DefaultOf(method.ReturnType);
         }
 
         private void Act(string name)

@@ -71,7 +71,7 @@ namespace TorteBex.Tests
             Assert.Equal(playerName, call.Key);
             Assert.Equal(sent.Select((a, i) => parameters[i].IsOut ? DefaultOf(parameters[i]) : a), call.Value);
             Assert.Equal(answer.Return, result);
-            Assert.Equal(answer.Out, parameters.Select((p, i) => args[i]).Where((a, i) => parameters[i].ParameterType.IsByRef));
+            Assert.Equal(answer.Out, args.Where((a, i) => parameters[i].ParameterType.IsByRef));
         }
 
         private static object DefaultOf(ParameterInfo parameter)
