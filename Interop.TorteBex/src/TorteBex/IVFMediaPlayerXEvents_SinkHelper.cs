@@ -74,20 +74,20 @@ namespace TorteBex
             }
         }
 
-        public void OnDVDParentalLevelChanged(ref bool accept)
+        public void OnDVDParentalLevelChanged(ref bool allow)
         {
             if (m_OnDVDParentalLevelChangedDelegate != null)
             {
-                m_OnDVDParentalLevelChangedDelegate(ref accept);
+                m_OnDVDParentalLevelChangedDelegate(ref allow);
                 return;
             }
         }
 
-        public void OnDVDPlaybackError(int errorCode, string errorMessage)
+        public void OnDVDPlaybackError(int code, string errorText)
         {
             if (m_OnDVDPlaybackErrorDelegate != null)
             {
-                m_OnDVDPlaybackErrorDelegate(errorCode, errorMessage);
+                m_OnDVDPlaybackErrorDelegate(code, errorText);
                 return;
             }
         }
@@ -119,29 +119,29 @@ namespace TorteBex
             }
         }
 
-        public void OnError(string errorMessage)
+        public void OnError(string errorText)
         {
             if (m_OnErrorDelegate != null)
             {
-                m_OnErrorDelegate(errorMessage);
+                m_OnErrorDelegate(errorText);
                 return;
             }
         }
 
-        public void OnKeyDown(short keyCode, int shiftState)
+        public void OnKeyDown(short key, int pressedCount)
         {
             if (m_OnKeyDownDelegate != null)
             {
-                m_OnKeyDownDelegate(keyCode, shiftState);
+                m_OnKeyDownDelegate(key, pressedCount);
                 return;
             }
         }
 
-        public void OnKeyUp(short keyCode, int shiftState)
+        public void OnKeyUp(short key, int pressedCount)
         {
             if (m_OnKeyUpDelegate != null)
             {
-                m_OnKeyUpDelegate(keyCode, shiftState);
+                m_OnKeyUpDelegate(key, pressedCount);
                 return;
             }
         }
@@ -155,20 +155,20 @@ namespace TorteBex
             }
         }
 
-        public void OnMouseDown(TxVFMouseButton button, int x, int y, bool shift, bool alt, bool control, bool leftButton, bool rightButton, bool middleButton)
+        public void OnMouseDown(TxVFMouseButton button, int x, int y, bool ctrl, bool shift, bool alt, bool leftDown, bool rightDown, bool middleDown)
         {
             if (m_OnMouseDownDelegate != null)
             {
-                m_OnMouseDownDelegate(button, x, y, shift, alt, control, leftButton, rightButton, middleButton);
+                m_OnMouseDownDelegate(button, x, y, ctrl, shift, alt, leftDown, rightDown, middleDown);
                 return;
             }
         }
 
-        public void OnMouseUp(TxVFMouseButton button, int x, int y, bool shift, bool alt, bool control, bool leftButton, bool rightButton, bool middleButton)
+        public void OnMouseUp(TxVFMouseButton button, int x, int y, bool ctrl, bool shift, bool alt, bool leftDown, bool rightDown, bool middleDown)
         {
             if (m_OnMouseUpDelegate != null)
             {
-                m_OnMouseUpDelegate(button, x, y, shift, alt, control, leftButton, rightButton, middleButton);
+                m_OnMouseUpDelegate(button, x, y, ctrl, shift, alt, leftDown, rightDown, middleDown);
                 return;
             }
         }
@@ -218,20 +218,20 @@ namespace TorteBex
             }
         }
 
-        public void OnMouseWheelDown(int x, int y, bool shift, bool alt, bool control, bool leftButton, bool rightButton, bool middleButton, bool doubleClick, bool handled, int wheelDelta)
+        public void OnMouseWheelDown(int x, int y, bool ctrl, bool shift, bool alt, bool mouseLeft, bool mouseRight, bool mouseMiddle, bool mouseX1, bool mouseX2, int value)
         {
             if (m_OnMouseWheelDownDelegate != null)
             {
-                m_OnMouseWheelDownDelegate(x, y, shift, alt, control, leftButton, rightButton, middleButton, doubleClick, handled, wheelDelta);
+                m_OnMouseWheelDownDelegate(x, y, ctrl, shift, alt, mouseLeft, mouseRight, mouseMiddle, mouseX1, mouseX2, value);
                 return;
             }
         }
 
-        public void OnMouseWheelUp(int x, int y, bool shift, bool alt, bool control, bool leftButton, bool rightButton, bool middleButton, bool doubleClick, bool handled, int wheelDelta)
+        public void OnMouseWheelUp(int x, int y, bool ctrl, bool shift, bool alt, bool mouseLeft, bool mouseRight, bool mouseMiddle, bool mouseX1, bool mouseX2, int value)
         {
             if (m_OnMouseWheelUpDelegate != null)
             {
-                m_OnMouseWheelUpDelegate(x, y, shift, alt, control, leftButton, rightButton, middleButton, doubleClick, handled, wheelDelta);
+                m_OnMouseWheelUpDelegate(x, y, ctrl, shift, alt, mouseLeft, mouseRight, mouseMiddle, mouseX1, mouseX2, value);
                 return;
             }
         }
@@ -254,20 +254,20 @@ namespace TorteBex
             }
         }
 
-        public void OnVideoFrameH(int frame, int width, int height)
+        public void OnVideoFrameH(int frame, int startTime, int stopTime)
         {
             if (m_OnVideoFrameHDelegate != null)
             {
-                m_OnVideoFrameHDelegate(frame, width, height);
+                m_OnVideoFrameHDelegate(frame, startTime, stopTime);
                 return;
             }
         }
 
-        public void OnVideoFrameI(int frame, int width, int height)
+        public void OnVideoFrameI(int frame, int startTime, int stopTime)
         {
             if (m_OnVideoFrameIDelegate != null)
             {
-                m_OnVideoFrameIDelegate(frame, width, height);
+                m_OnVideoFrameIDelegate(frame, startTime, stopTime);
                 return;
             }
         }
