@@ -14,8 +14,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Info_DVD_Menu_VMG_Attributes_AudioAttributes_AppModeData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.Info_DVD_Menu_VMG_Attributes_AudioAttributes_AppModeData();
-            return retVal;
+            return ocx.Info_DVD_Menu_VMG_Attributes_AudioAttributes_AppModeData();
         }
         
         public virtual string Info_DVD_Menu_VMG_Attributes_AudioAttributes_AudioFormat()
@@ -24,8 +23,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Info_DVD_Menu_VMG_Attributes_AudioAttributes_AudioFormat", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = ocx.Info_DVD_Menu_VMG_Attributes_AudioAttributes_AudioFormat();
-            return retVal;
+            return ocx.Info_DVD_Menu_VMG_Attributes_AudioAttributes_AudioFormat();
         }
         
         public virtual int Info_DVD_Menu_VMG_Attributes_AudioAttributes_Frequency()
@@ -34,8 +32,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Info_DVD_Menu_VMG_Attributes_AudioAttributes_Frequency", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.Info_DVD_Menu_VMG_Attributes_AudioAttributes_Frequency();
-            return retVal;
+            return ocx.Info_DVD_Menu_VMG_Attributes_AudioAttributes_Frequency();
         }
         
         public virtual bool Info_DVD_Menu_VMG_Attributes_AudioAttributes_HasMultichannelInfo()
@@ -44,8 +41,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Info_DVD_Menu_VMG_Attributes_AudioAttributes_HasMultichannelInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ocx.Info_DVD_Menu_VMG_Attributes_AudioAttributes_HasMultichannelInfo();
-            return retVal;
+            return ocx.Info_DVD_Menu_VMG_Attributes_AudioAttributes_HasMultichannelInfo();
         }
         
         public virtual int Info_DVD_Menu_VMG_Attributes_AudioAttributes_Language()
@@ -54,8 +50,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Info_DVD_Menu_VMG_Attributes_AudioAttributes_Language", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.Info_DVD_Menu_VMG_Attributes_AudioAttributes_Language();
-            return retVal;
+            return ocx.Info_DVD_Menu_VMG_Attributes_AudioAttributes_Language();
         }
         
         public virtual string Info_DVD_Menu_VMG_Attributes_AudioAttributes_LanguageExtension()
@@ -64,8 +59,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Info_DVD_Menu_VMG_Attributes_AudioAttributes_LanguageExtension", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = ocx.Info_DVD_Menu_VMG_Attributes_AudioAttributes_LanguageExtension();
-            return retVal;
+            return ocx.Info_DVD_Menu_VMG_Attributes_AudioAttributes_LanguageExtension();
         }
         
         public virtual string Info_DVD_Menu_VMG_Attributes_AudioAttributes_LanguageS()
@@ -74,8 +68,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Info_DVD_Menu_VMG_Attributes_AudioAttributes_LanguageS", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = ocx.Info_DVD_Menu_VMG_Attributes_AudioAttributes_LanguageS();
-            return retVal;
+            return ocx.Info_DVD_Menu_VMG_Attributes_AudioAttributes_LanguageS();
         }
         
         public virtual int Info_DVD_Menu_VMG_Attributes_AudioAttributes_NumberOfChannels()
@@ -84,8 +77,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Info_DVD_Menu_VMG_Attributes_AudioAttributes_NumberOfChannels", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.Info_DVD_Menu_VMG_Attributes_AudioAttributes_NumberOfChannels();
-            return retVal;
+            return ocx.Info_DVD_Menu_VMG_Attributes_AudioAttributes_NumberOfChannels();
         }
         
         public virtual int Info_DVD_Menu_VMG_Attributes_AudioAttributes_Quantization()
@@ -94,8 +86,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Info_DVD_Menu_VMG_Attributes_AudioAttributes_Quantization", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.Info_DVD_Menu_VMG_Attributes_AudioAttributes_Quantization();
-            return retVal;
+            return ocx.Info_DVD_Menu_VMG_Attributes_AudioAttributes_Quantization();
         }
         
         public virtual bool Info_DVD_Menu_VMG_Attributes_AudioPresent()
@@ -104,8 +95,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Info_DVD_Menu_VMG_Attributes_AudioPresent", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ocx.Info_DVD_Menu_VMG_Attributes_AudioPresent();
-            return retVal;
+            return ocx.Info_DVD_Menu_VMG_Attributes_AudioPresent();
         }
         
         public virtual void Info_DVD_Menu_VMG_Attributes_CompatibleRegion(out bool r0, out bool r1, out bool r2, out bool r3, out bool r4, out bool r5, out bool r6, out bool r7)
@@ -123,8 +113,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Info_DVD_Menu_VMG_Attributes_SubpicturePresent", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ocx.Info_DVD_Menu_VMG_Attributes_SubpicturePresent();
-            return retVal;
+            return ocx.Info_DVD_Menu_VMG_Attributes_SubpicturePresent();
         }
         
         public virtual int Info_DVD_Menu_VMG_Attributes_VideoAttributes_AspectX()
@@ -133,8 +122,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Info_DVD_Menu_VMG_Attributes_VideoAttributes_AspectX", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.Info_DVD_Menu_VMG_Attributes_VideoAttributes_AspectX();
-            return retVal;
+            return ocx.Info_DVD_Menu_VMG_Attributes_VideoAttributes_AspectX();
         }
         
         public virtual int Info_DVD_Menu_VMG_Attributes_VideoAttributes_AspectY()
@@ -143,8 +131,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Info_DVD_Menu_VMG_Attributes_VideoAttributes_AspectY", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.Info_DVD_Menu_VMG_Attributes_VideoAttributes_AspectY();
-            return retVal;
+            return ocx.Info_DVD_Menu_VMG_Attributes_VideoAttributes_AspectY();
         }
         
         public virtual string Info_DVD_Menu_VMG_Attributes_VideoAttributes_Compression()
@@ -153,8 +140,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Info_DVD_Menu_VMG_Attributes_VideoAttributes_Compression", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = ocx.Info_DVD_Menu_VMG_Attributes_VideoAttributes_Compression();
-            return retVal;
+            return ocx.Info_DVD_Menu_VMG_Attributes_VideoAttributes_Compression();
         }
         
         public virtual int Info_DVD_Menu_VMG_Attributes_VideoAttributes_FrameHeight()
@@ -163,8 +149,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Info_DVD_Menu_VMG_Attributes_VideoAttributes_FrameHeight", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.Info_DVD_Menu_VMG_Attributes_VideoAttributes_FrameHeight();
-            return retVal;
+            return ocx.Info_DVD_Menu_VMG_Attributes_VideoAttributes_FrameHeight();
         }
         
         public virtual int Info_DVD_Menu_VMG_Attributes_VideoAttributes_FrameRate()
@@ -173,8 +158,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Info_DVD_Menu_VMG_Attributes_VideoAttributes_FrameRate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.Info_DVD_Menu_VMG_Attributes_VideoAttributes_FrameRate();
-            return retVal;
+            return ocx.Info_DVD_Menu_VMG_Attributes_VideoAttributes_FrameRate();
         }
         
         public virtual bool Info_DVD_Menu_VMG_Attributes_VideoAttributes_IsFilmMode()
@@ -183,8 +167,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Info_DVD_Menu_VMG_Attributes_VideoAttributes_IsFilmMode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ocx.Info_DVD_Menu_VMG_Attributes_VideoAttributes_IsFilmMode();
-            return retVal;
+            return ocx.Info_DVD_Menu_VMG_Attributes_VideoAttributes_IsFilmMode();
         }
         
         public virtual bool Info_DVD_Menu_VMG_Attributes_VideoAttributes_LetterboxPermitted()
@@ -193,8 +176,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Info_DVD_Menu_VMG_Attributes_VideoAttributes_LetterboxPermitted", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ocx.Info_DVD_Menu_VMG_Attributes_VideoAttributes_LetterboxPermitted();
-            return retVal;
+            return ocx.Info_DVD_Menu_VMG_Attributes_VideoAttributes_LetterboxPermitted();
         }
         
         public virtual bool Info_DVD_Menu_VMG_Attributes_VideoAttributes_Line21Field1InGOP()
@@ -203,8 +185,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Info_DVD_Menu_VMG_Attributes_VideoAttributes_Line21Field1InGOP", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ocx.Info_DVD_Menu_VMG_Attributes_VideoAttributes_Line21Field1InGOP();
-            return retVal;
+            return ocx.Info_DVD_Menu_VMG_Attributes_VideoAttributes_Line21Field1InGOP();
         }
         
         public virtual bool Info_DVD_Menu_VMG_Attributes_VideoAttributes_Line21Field2InGOP()
@@ -213,8 +194,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Info_DVD_Menu_VMG_Attributes_VideoAttributes_Line21Field2InGOP", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ocx.Info_DVD_Menu_VMG_Attributes_VideoAttributes_Line21Field2InGOP();
-            return retVal;
+            return ocx.Info_DVD_Menu_VMG_Attributes_VideoAttributes_Line21Field2InGOP();
         }
         
         public virtual bool Info_DVD_Menu_VMG_Attributes_VideoAttributes_PanscanPermitted()
@@ -223,8 +203,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Info_DVD_Menu_VMG_Attributes_VideoAttributes_PanscanPermitted", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ocx.Info_DVD_Menu_VMG_Attributes_VideoAttributes_PanscanPermitted();
-            return retVal;
+            return ocx.Info_DVD_Menu_VMG_Attributes_VideoAttributes_PanscanPermitted();
         }
         
         public virtual bool Info_DVD_Menu_VMG_Attributes_VideoAttributes_SourceLetterboxed()
@@ -233,8 +212,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Info_DVD_Menu_VMG_Attributes_VideoAttributes_SourceLetterboxed", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ocx.Info_DVD_Menu_VMG_Attributes_VideoAttributes_SourceLetterboxed();
-            return retVal;
+            return ocx.Info_DVD_Menu_VMG_Attributes_VideoAttributes_SourceLetterboxed();
         }
         
         public virtual int Info_DVD_Menu_VMG_Attributes_VideoAttributes_SourceResolutionX()
@@ -243,8 +221,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Info_DVD_Menu_VMG_Attributes_VideoAttributes_SourceResolutionX", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.Info_DVD_Menu_VMG_Attributes_VideoAttributes_SourceResolutionX();
-            return retVal;
+            return ocx.Info_DVD_Menu_VMG_Attributes_VideoAttributes_SourceResolutionX();
         }
         
         public virtual int Info_DVD_Menu_VMG_Attributes_VideoAttributes_SourceResolutionY()
@@ -253,8 +230,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Info_DVD_Menu_VMG_Attributes_VideoAttributes_SourceResolutionY", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.Info_DVD_Menu_VMG_Attributes_VideoAttributes_SourceResolutionY();
-            return retVal;
+            return ocx.Info_DVD_Menu_VMG_Attributes_VideoAttributes_SourceResolutionY();
         }
         
         public virtual int Info_DVD_ParentalLevel()
@@ -263,8 +239,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Info_DVD_ParentalLevel", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.Info_DVD_ParentalLevel();
-            return retVal;
+            return ocx.Info_DVD_ParentalLevel();
         }
         
         public virtual int Info_DVD_Subpicture_CurrentStream()
@@ -273,8 +248,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Info_DVD_Subpicture_CurrentStream", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.Info_DVD_Subpicture_CurrentStream();
-            return retVal;
+            return ocx.Info_DVD_Subpicture_CurrentStream();
         }
         
         public virtual int Info_DVD_Subpicture_DefaultLanguage()
@@ -283,8 +257,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Info_DVD_Subpicture_DefaultLanguage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.Info_DVD_Subpicture_DefaultLanguage();
-            return retVal;
+            return ocx.Info_DVD_Subpicture_DefaultLanguage();
         }
         
         public virtual string Info_DVD_Subpicture_DefaultLanguageExt()
@@ -293,8 +266,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Info_DVD_Subpicture_DefaultLanguageExt", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = ocx.Info_DVD_Subpicture_DefaultLanguageExt();
-            return retVal;
+            return ocx.Info_DVD_Subpicture_DefaultLanguageExt();
         }
         
         public virtual string Info_DVD_Subpicture_DefaultLanguageS()
@@ -303,8 +275,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Info_DVD_Subpicture_DefaultLanguageS", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = ocx.Info_DVD_Subpicture_DefaultLanguageS();
-            return retVal;
+            return ocx.Info_DVD_Subpicture_DefaultLanguageS();
         }
         
         public virtual bool Info_DVD_Subpicture_Enabled()
@@ -313,8 +284,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Info_DVD_Subpicture_Enabled", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ocx.Info_DVD_Subpicture_Enabled();
-            return retVal;
+            return ocx.Info_DVD_Subpicture_Enabled();
         }
         
         public virtual int Info_DVD_Subpicture_StreamsCount()
@@ -323,8 +293,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Info_DVD_Subpicture_StreamsCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.Info_DVD_Subpicture_StreamsCount();
-            return retVal;
+            return ocx.Info_DVD_Subpicture_StreamsCount();
         }
         
         public virtual string Info_DVD_Title_MainAttributes_AppMode()
@@ -333,8 +302,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Info_DVD_Title_MainAttributes_AppMode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = ocx.Info_DVD_Title_MainAttributes_AppMode();
-            return retVal;
+            return ocx.Info_DVD_Title_MainAttributes_AppMode();
         }
         
         public virtual string Info_DVD_Title_MainAttributes_AudioAttributes_AppMode()
@@ -343,8 +311,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Info_DVD_Title_MainAttributes_AudioAttributes_AppMode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = ocx.Info_DVD_Title_MainAttributes_AudioAttributes_AppMode();
-            return retVal;
+            return ocx.Info_DVD_Title_MainAttributes_AudioAttributes_AppMode();
         }
         
         public virtual int Info_DVD_Title_MainAttributes_AudioAttributes_AppModeData()
@@ -353,8 +320,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Info_DVD_Title_MainAttributes_AudioAttributes_AppModeData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.Info_DVD_Title_MainAttributes_AudioAttributes_AppModeData();
-            return retVal;
+            return ocx.Info_DVD_Title_MainAttributes_AudioAttributes_AppModeData();
         }
         
         public virtual string Info_DVD_Title_MainAttributes_AudioAttributes_AudioFormat()
@@ -363,8 +329,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Info_DVD_Title_MainAttributes_AudioAttributes_AudioFormat", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = ocx.Info_DVD_Title_MainAttributes_AudioAttributes_AudioFormat();
-            return retVal;
+            return ocx.Info_DVD_Title_MainAttributes_AudioAttributes_AudioFormat();
         }
         
         public virtual void Audio_AdditionalStreams_Add(string filename)
@@ -391,8 +356,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Audio_AdditionalStreams_GetCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.Audio_AdditionalStreams_GetCount();
-            return retVal;
+            return ocx.Audio_AdditionalStreams_GetCount();
         }
         
         public virtual int Audio_Balance_Get(int index)
@@ -401,8 +365,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Audio_Balance_Get", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.Audio_Balance_Get(index);
-            return retVal;
+            return ocx.Audio_Balance_Get(index);
         }
         
         public virtual void Audio_Balance_Set(int index, int balance)
@@ -474,8 +437,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Audio_Effects_Count", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.Audio_Effects_Count(stream);
-            return retVal;
+            return ocx.Audio_Effects_Count(stream);
         }
         
         public virtual void Audio_Effects_DS_Chorus(int stream, int iD, double delay, double depth, double feedback, double frequency, int phase, bool waveform_Triangle, double wetDryMix)
@@ -574,8 +536,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Audio_Effects_DynamicAmplify_GetCurrentAmp", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = ((double)(ocx.Audio_Effects_DynamicAmplify_GetCurrentAmp(stream, iD)));
-            return retVal;
+            return ocx.Audio_Effects_DynamicAmplify_GetCurrentAmp(stream, iD);
         }
         
         public virtual void Audio_Effects_EchoDelay(int stream, int iD, int delayAmp, int delay, bool highpass, bool killMain, int numDelays)
@@ -611,8 +572,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Audio_Effects_Equalizer_Band_Get", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.Audio_Effects_Equalizer_Band_Get(stream, iD, index);
-            return retVal;
+            return ocx.Audio_Effects_Equalizer_Band_Get(stream, iD, index);
         }
         
         public virtual void Audio_Effects_Equalizer_Band_Set(int stream, int iD, int index, int value)
@@ -630,8 +590,7 @@ namespace AxTorteBex
             {
                 throw new AxHost.InvalidActiveXStateException("Audio_Effects_Equalizer_Presets_GetCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.Audio_Effects_Equalizer_Presets_GetCount();
-            return retVal;
+            return ocx.Audio_Effects_Equalizer_Presets_GetCount();
         }
     }
 }

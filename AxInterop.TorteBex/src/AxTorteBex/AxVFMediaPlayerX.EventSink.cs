@@ -9,8 +9,7 @@ namespace AxTorteBex{
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Audio_Effects_Equalizer_Presets_GetItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string __retVal = this.ocx.Audio_Effects_Equalizer_Presets_GetItem(index);
-            return __retVal;
+            return this.ocx.Audio_Effects_Equalizer_Presets_GetItem(index);
         }
         
         public virtual void Audio_Effects_Equalizer_Preset_Set(int stream, int iD, string name) {
@@ -123,32 +122,28 @@ namespace AxTorteBex{
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Audio_Output_Device_GetCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int __retVal = this.ocx.Audio_Output_Device_GetCount();
-            return __retVal;
+            return this.ocx.Audio_Output_Device_GetCount();
         }
         
         public virtual string Audio_Output_Device_GetItem(int index) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Audio_Output_Device_GetItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string __retVal = this.ocx.Audio_Output_Device_GetItem(index);
-            return __retVal;
+            return this.ocx.Audio_Output_Device_GetItem(index);
         }
         
         public virtual bool Audio_SetStream(int index, bool enabled) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Audio_SetStream", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool __retVal = this.ocx.Audio_SetStream(index, enabled);
-            return __retVal;
+            return this.ocx.Audio_SetStream(index, enabled);
         }
         
         public virtual int Audio_Volume_Get(int index) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Audio_Volume_Get", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int __retVal = this.ocx.Audio_Volume_Get(index);
-            return __retVal;
+            return this.ocx.Audio_Volume_Get(index);
         }
         
         public virtual void Audio_Volume_Set(int index, int volume) {
@@ -169,8 +164,7 @@ namespace AxTorteBex{
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Background_Image_SetFromFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool __retVal = this.ocx.Background_Image_SetFromFile(filename);
-            return __retVal;
+            return this.ocx.Background_Image_SetFromFile(filename);
         }
         
         public virtual void Close() {
@@ -184,8 +178,7 @@ namespace AxTorteBex{
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ControlVersion", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string __retVal = this.ocx.ControlVersion();
-            return __retVal;
+            return this.ocx.ControlVersion();
         }
         
         public virtual void Cursor_Set(uint cursor) {
@@ -228,40 +221,35 @@ namespace AxTorteBex{
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DirectShow_Filters_GetCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int __retVal = this.ocx.DirectShow_Filters_GetCount();
-            return __retVal;
+            return this.ocx.DirectShow_Filters_GetCount();
         }
         
         public virtual string DirectShow_Filters_GetItem(int index) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DirectShow_Filters_GetItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string __retVal = this.ocx.DirectShow_Filters_GetItem(index);
-            return __retVal;
+            return this.ocx.DirectShow_Filters_GetItem(index);
         }
         
         public virtual bool DirectShow_Filter_Has_Dialog(string name, TorteBex.TxVFPropertyPage pageType) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DirectShow_Filter_Has_Dialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool __retVal = this.ocx.DirectShow_Filter_Has_Dialog(name, pageType);
-            return __retVal;
+            return this.ocx.DirectShow_Filter_Has_Dialog(name, pageType);
         }
         
         public virtual int DirectShow_Filter_Merit_Get(string name) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DirectShow_Filter_Merit_Get", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int __retVal = this.ocx.DirectShow_Filter_Merit_Get(name);
-            return __retVal;
+            return this.ocx.DirectShow_Filter_Merit_Get(name);
         }
         
         public virtual bool DirectShow_Filter_Merit_Set(string name, int merit) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DirectShow_Filter_Merit_Set", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool __retVal = this.ocx.DirectShow_Filter_Merit_Set(name, merit);
-            return __retVal;
+            return this.ocx.DirectShow_Filter_Merit_Set(name, merit);
         }
         
         public virtual void DirectShow_Filter_Show_Dialog(string name, TorteBex.TxVFPropertyPage pageType) {
@@ -275,32 +263,28 @@ namespace AxTorteBex{
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DVD_Chapter_GetCurrent", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int __retVal = this.ocx.DVD_Chapter_GetCurrent();
-            return __retVal;
+            return this.ocx.DVD_Chapter_GetCurrent();
         }
         
         public virtual bool DVD_Chapter_Next() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DVD_Chapter_Next", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool __retVal = this.ocx.DVD_Chapter_Next();
-            return __retVal;
+            return this.ocx.DVD_Chapter_Next();
         }
         
         public virtual bool DVD_Chapter_Prev() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DVD_Chapter_Prev", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool __retVal = this.ocx.DVD_Chapter_Prev();
-            return __retVal;
+            return this.ocx.DVD_Chapter_Prev();
         }
         
         public virtual bool DVD_Chapter_Replay() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DVD_Chapter_Replay", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool __retVal = this.ocx.DVD_Chapter_Replay();
-            return __retVal;
+            return this.ocx.DVD_Chapter_Replay();
         }
         
         public virtual void DVD_Chapter_Select(int index) {
@@ -314,16 +298,14 @@ namespace AxTorteBex{
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DVD_Menu_ResumePlayback", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool __retVal = this.ocx.DVD_Menu_ResumePlayback();
-            return __retVal;
+            return this.ocx.DVD_Menu_ResumePlayback();
         }
         
         public virtual bool DVD_Menu_Show(TorteBex.TxVFDVDMenu menuType) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DVD_Menu_Show", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool __retVal = this.ocx.DVD_Menu_Show(menuType);
-            return __retVal;
+            return this.ocx.DVD_Menu_Show(menuType);
         }
         
         public virtual void DVD_Select_AudioStream(int index) {
@@ -351,32 +333,28 @@ namespace AxTorteBex{
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DVD_SetSpeed", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool __retVal = this.ocx.DVD_SetSpeed(speed, backward);
-            return __retVal;
+            return this.ocx.DVD_SetSpeed(speed, backward);
         }
         
         public virtual int DVD_Title_GetCurrent() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DVD_Title_GetCurrent", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int __retVal = this.ocx.DVD_Title_GetCurrent();
-            return __retVal;
+            return this.ocx.DVD_Title_GetCurrent();
         }
         
         public virtual int DVD_Title_GetDuration() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DVD_Title_GetDuration", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int __retVal = this.ocx.DVD_Title_GetDuration();
-            return __retVal;
+            return this.ocx.DVD_Title_GetDuration();
         }
         
         public virtual int DVD_Title_GetDurationS() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DVD_Title_GetDurationS", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int __retVal = this.ocx.DVD_Title_GetDurationS();
-            return __retVal;
+            return this.ocx.DVD_Title_GetDurationS();
         }
         
         public virtual void DVD_Title_Play(int index) {
@@ -390,40 +368,35 @@ namespace AxTorteBex{
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Filter_Supported_EVR", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool __retVal = this.ocx.Filter_Supported_EVR();
-            return __retVal;
+            return this.ocx.Filter_Supported_EVR();
         }
         
         public virtual bool Filter_Supported_VMR9() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Filter_Supported_VMR9", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool __retVal = this.ocx.Filter_Supported_VMR9();
-            return __retVal;
+            return this.ocx.Filter_Supported_VMR9();
         }
         
         public virtual uint Frame_GetCurrentH() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Frame_GetCurrentH", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint __retVal = this.ocx.Frame_GetCurrentH();
-            return __retVal;
+            return this.ocx.Frame_GetCurrentH();
         }
         
         public virtual int Frame_GetCurrentI() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Frame_GetCurrentI", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int __retVal = this.ocx.Frame_GetCurrentI();
-            return __retVal;
+            return this.ocx.Frame_GetCurrentI();
         }
         
         public virtual int Position_Get_Time() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Position_Get_Time", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int __retVal = this.ocx.Position_Get_Time();
-            return __retVal;
+            return this.ocx.Position_Get_Time();
         }
         
         protected override void CreateSink() {

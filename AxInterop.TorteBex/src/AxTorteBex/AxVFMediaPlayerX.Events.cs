@@ -607,8 +607,7 @@ namespace AxTorteBex {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DrawTextBiDiModeFlagsReadingOnly", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-                int retVal = this.ocx.DrawTextBiDiModeFlagsReadingOnly();
-                return retVal;
+                return this.ocx.DrawTextBiDiModeFlagsReadingOnly();
             }
             
             public virtual void InitiateAction() {
@@ -622,24 +621,21 @@ namespace AxTorteBex {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsRightToLeft", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-                bool retVal = this.ocx.IsRightToLeft();
-                return retVal;
+                return this.ocx.IsRightToLeft();
             }
             
             public virtual bool UseRightToLeftReading() {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UseRightToLeftReading", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-                bool retVal = this.ocx.UseRightToLeftReading();
-                return retVal;
+                return this.ocx.UseRightToLeftReading();
             }
             
             public virtual bool UseRightToLeftScrollBar() {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UseRightToLeftScrollBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-                bool retVal = this.ocx.UseRightToLeftScrollBar();
-                return retVal;
+                return this.ocx.UseRightToLeftScrollBar();
             }
             
             public virtual void SetSubComponent(bool isSubComponent) {
@@ -653,32 +649,28 @@ namespace AxTorteBex {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Info_Video_AspectW", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-                int retVal = this.ocx.Info_Video_AspectW(streamNumber);
-                return retVal;
+                return this.ocx.Info_Video_AspectW(streamNumber);
             }
             
             public virtual double Info_Video_Bitrate(int streamNumber) {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Info_Video_Bitrate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-                double retVal = ((double)(this.ocx.Info_Video_Bitrate(streamNumber)));
-                return retVal;
+                return this.ocx.Info_Video_Bitrate(streamNumber);
             }
             
             public virtual string Info_Video_Codec(int streamNumber) {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Info_Video_Codec", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-                string retVal = this.ocx.Info_Video_Codec(streamNumber);
-                return retVal;
+                return this.ocx.Info_Video_Codec(streamNumber);
             }
             
             public virtual bool Info_Video_Codec_HasDialog(string codecName, TorteBex.TxVFPropertyPage pageType) {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Info_Video_Codec_HasDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-                bool retVal = this.ocx.Info_Video_Codec_HasDialog(codecName, pageType);
-                return retVal;
+                return this.ocx.Info_Video_Codec_HasDialog(codecName, pageType);
             }
             
             public virtual void Info_Video_Codec_ShowDialog(string codecName, TorteBex.TxVFPropertyPage pageType) {
@@ -692,8 +684,7 @@ namespace AxTorteBex {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Info_Video_Duration", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-                string retVal = this.ocx.Info_Video_Duration(streamNumber);
-                return retVal;
+                return this.ocx.Info_Video_Duration(streamNumber);
             }
     }
 }

@@ -11,8 +11,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_DVD_Title_Menu_Attributes_VideoAttributes_PanscanPermitted", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool flag = this.ocx.Info_DVD_Title_Menu_Attributes_VideoAttributes_PanscanPermitted();
-			return flag;
+			return this.ocx.Info_DVD_Title_Menu_Attributes_VideoAttributes_PanscanPermitted();
 		}
 
 		public virtual bool Info_DVD_Title_Menu_Attributes_VideoAttributes_SourceLetterboxed()
@@ -21,8 +20,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_DVD_Title_Menu_Attributes_VideoAttributes_SourceLetterboxed", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool flag = this.ocx.Info_DVD_Title_Menu_Attributes_VideoAttributes_SourceLetterboxed();
-			return flag;
+			return this.ocx.Info_DVD_Title_Menu_Attributes_VideoAttributes_SourceLetterboxed();
 		}
 
 		public virtual int Info_DVD_Title_Menu_Attributes_VideoAttributes_SourceResolutionX()
@@ -31,8 +29,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_DVD_Title_Menu_Attributes_VideoAttributes_SourceResolutionX", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int num = this.ocx.Info_DVD_Title_Menu_Attributes_VideoAttributes_SourceResolutionX();
-			return num;
+			return this.ocx.Info_DVD_Title_Menu_Attributes_VideoAttributes_SourceResolutionX();
 		}
 
 		public virtual int Info_DVD_Title_Menu_Attributes_VideoAttributes_SourceResolutionY()
@@ -41,8 +38,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_DVD_Title_Menu_Attributes_VideoAttributes_SourceResolutionY", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int num = this.ocx.Info_DVD_Title_Menu_Attributes_VideoAttributes_SourceResolutionY();
-			return num;
+			return this.ocx.Info_DVD_Title_Menu_Attributes_VideoAttributes_SourceResolutionY();
 		}
 
 		public virtual int Info_DVD_Title_NumberOfChapters()
@@ -51,8 +47,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_DVD_Title_NumberOfChapters", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int num = this.ocx.Info_DVD_Title_NumberOfChapters();
-			return num;
+			return this.ocx.Info_DVD_Title_NumberOfChapters();
 		}
 
 		public virtual int Info_DVD_Title_ParentalLevel()
@@ -61,8 +56,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_DVD_Title_ParentalLevel", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int num = this.ocx.Info_DVD_Title_ParentalLevel();
-			return num;
+			return this.ocx.Info_DVD_Title_ParentalLevel();
 		}
 
 		public virtual int Info_DVD_Title_TimeCodeFlags()
@@ -71,8 +65,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_DVD_Title_TimeCodeFlags", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int num = this.ocx.Info_DVD_Title_TimeCodeFlags();
-			return num;
+			return this.ocx.Info_DVD_Title_TimeCodeFlags();
 		}
 
 		public virtual string Info_FileFormat()
@@ -81,8 +74,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_FileFormat", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string str = this.ocx.Info_FileFormat();
-			return str;
+			return this.ocx.Info_FileFormat();
 		}
 
 		public virtual bool Info_Filter_HasDialog(string filterName, TxVFPropertyPage pageType)
@@ -91,8 +83,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_Filter_HasDialog", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool flag = this.ocx.Info_Filter_HasDialog(filterName, pageType);
-			return flag;
+			return this.ocx.Info_Filter_HasDialog(filterName, pageType);
 		}
 
 		public virtual void Info_Filter_ShowDialog(string filterName, TxVFPropertyPage pageType)
@@ -110,8 +101,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_IsFilePlayable", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool flag = this.ocx.Info_IsFilePlayable(ref errorCode, ref errorText);
-			return flag;
+			return this.ocx.Info_IsFilePlayable(ref errorCode, ref errorText);
 		}
 
 		public virtual int Info_List_AudioCodecs_GetCount()
@@ -120,8 +110,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_List_AudioCodecs_GetCount", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int num = this.ocx.Info_List_AudioCodecs_GetCount();
-			return num;
+			return this.ocx.Info_List_AudioCodecs_GetCount();
 		}
 
 		public virtual string Info_List_AudioCodecs_GetItem(int index)
@@ -130,8 +119,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_List_AudioCodecs_GetItem", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string str = this.ocx.Info_List_AudioCodecs_GetItem(index);
-			return str;
+			return this.ocx.Info_List_AudioCodecs_GetItem(index);
 		}
 
 		public virtual int Info_List_DirectShowFilters_GetCount()
@@ -140,8 +128,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_List_DirectShowFilters_GetCount", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int num = this.ocx.Info_List_DirectShowFilters_GetCount();
-			return num;
+			return this.ocx.Info_List_DirectShowFilters_GetCount();
 		}
 
 		public virtual string Info_List_DirectShowFilters_GetItem(int index)
@@ -150,8 +137,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_List_DirectShowFilters_GetItem", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string str = this.ocx.Info_List_DirectShowFilters_GetItem(index);
-			return str;
+			return this.ocx.Info_List_DirectShowFilters_GetItem(index);
 		}
 
 		public virtual int Info_List_VideoCodecs_GetCount()
@@ -160,8 +146,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_List_VideoCodecs_GetCount", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int num = this.ocx.Info_List_VideoCodecs_GetCount();
-			return num;
+			return this.ocx.Info_List_VideoCodecs_GetCount();
 		}
 
 		public virtual string Info_List_VideoCodecs_GetItem(int index)
@@ -170,8 +155,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_List_VideoCodecs_GetItem", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string str = this.ocx.Info_List_VideoCodecs_GetItem(index);
-			return str;
+			return this.ocx.Info_List_VideoCodecs_GetItem(index);
 		}
 
 		public virtual bool Info_Read()
@@ -180,8 +164,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_Read", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool flag = this.ocx.Info_Read();
-			return flag;
+			return this.ocx.Info_Read();
 		}
 
 		public virtual bool Info_ReadDVD()
@@ -190,8 +173,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_ReadDVD", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool flag = this.ocx.Info_ReadDVD();
-			return flag;
+			return this.ocx.Info_ReadDVD();
 		}
 
 		public virtual void Info_Read_Lists()
@@ -209,8 +191,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_Text_Codec", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string str = this.ocx.Info_Text_Codec(streamNumber);
-			return str;
+			return this.ocx.Info_Text_Codec(streamNumber);
 		}
 
 		public virtual string Info_Text_Language(int streamNumber)
@@ -219,8 +200,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_Text_Language", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string str = this.ocx.Info_Text_Language(streamNumber);
-			return str;
+			return this.ocx.Info_Text_Language(streamNumber);
 		}
 
 		public virtual string Info_Text_Name(int streamNumber)
@@ -229,8 +209,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_Text_Name", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string str = this.ocx.Info_Text_Name(streamNumber);
-			return str;
+			return this.ocx.Info_Text_Name(streamNumber);
 		}
 
 		public virtual int Info_Text_Streams_Count()
@@ -239,8 +218,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_Text_Streams_Count", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int num = this.ocx.Info_Text_Streams_Count();
-			return num;
+			return this.ocx.Info_Text_Streams_Count();
 		}
 
 		public virtual int Info_Video_AspectH(int streamNumber)
@@ -249,8 +227,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_Video_AspectH", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int num = this.ocx.Info_Video_AspectH(streamNumber);
-			return num;
+			return this.ocx.Info_Video_AspectH(streamNumber);
 		}
 
 		public virtual double Info_Video_AspectRatio(int streamNumber)
@@ -259,8 +236,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_Video_AspectRatio", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			double num = (double)this.ocx.Info_Video_AspectRatio(streamNumber);
-			return num;
+			return (double)this.ocx.Info_Video_AspectRatio(streamNumber);
 		}
 
 		public virtual string Info_Video_AspectRatioStr(int streamNumber)
@@ -269,8 +245,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_Video_AspectRatioStr", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string str = this.ocx.Info_Video_AspectRatioStr(streamNumber);
-			return str;
+			return this.ocx.Info_Video_AspectRatioStr(streamNumber);
 		}
 
         public virtual int Duration_Time()
@@ -279,8 +254,7 @@ namespace AxTorteBex
             {
                 throw new InvalidActiveXStateException("Duration_Time", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.Duration_Time();
-            return num;
+            return this.ocx.Duration_Time();
         }
 
         public virtual int Duration_Frames()
@@ -289,8 +263,7 @@ namespace AxTorteBex
             {
                 throw new InvalidActiveXStateException("Duration_Frames", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.Duration_Frames();
-            return num;
+            return this.ocx.Duration_Frames();
         }
 
         public virtual void DVD_Bookmark_Restore(string filename)
@@ -326,8 +299,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Helpful_SaveFrameFromFile", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool flag = this.ocx.Helpful_SaveFrameFromFile(sourceFilename, position, outputFilename, format);
-			return flag;
+			return this.ocx.Helpful_SaveFrameFromFile(sourceFilename, position, outputFilename, format);
 		}
 
 		public virtual int Helpful_GetFrameFromFileI(string sourceFilename, int position)
@@ -336,8 +308,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Helpful_GetFrameFromFileI", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int num = this.ocx.Helpful_GetFrameFromFileI(sourceFilename, position);
-			return num;
+			return this.ocx.Helpful_GetFrameFromFileI(sourceFilename, position);
 		}
 
 		public virtual int Helpful_GetFrameFromFileH(string sourceFilename, int position)
@@ -346,8 +317,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Helpful_GetFrameFromFileH", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int num = this.ocx.Helpful_GetFrameFromFileH(sourceFilename, position);
-			return num;
+			return this.ocx.Helpful_GetFrameFromFileH(sourceFilename, position);
 		}
 
 		public virtual string Helpful_SecondsToTimeFormatted(int seconds)
@@ -356,8 +326,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Helpful_SecondsToTimeFormatted", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string str = this.ocx.Helpful_SecondsToTimeFormatted(seconds);
-			return str;
+			return this.ocx.Helpful_SecondsToTimeFormatted(seconds);
 		}
 
 		public virtual int Info_Audio_Bitrate(int streamNumber)
@@ -366,8 +335,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_Audio_Bitrate", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int num = this.ocx.Info_Audio_Bitrate(streamNumber);
-			return num;
+			return this.ocx.Info_Audio_Bitrate(streamNumber);
 		}
 
 		public virtual int Info_Audio_BPS(int streamNumber)
@@ -376,8 +344,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_Audio_BPS", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int num = this.ocx.Info_Audio_BPS(streamNumber);
-			return num;
+			return this.ocx.Info_Audio_BPS(streamNumber);
 		}
 
 		public virtual int Info_Audio_Channels(int streamNumber)
@@ -386,8 +353,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_Audio_Channels", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int num = this.ocx.Info_Audio_Channels(streamNumber);
-			return num;
+			return this.ocx.Info_Audio_Channels(streamNumber);
 		}
 
 		public virtual string Info_Audio_Codec(int streamNumber)
@@ -396,8 +362,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_Audio_Codec", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string str = this.ocx.Info_Audio_Codec(streamNumber);
-			return str;
+			return this.ocx.Info_Audio_Codec(streamNumber);
 		}
 
 		public virtual string Info_Audio_CodecInfo(int streamNumber)
@@ -406,8 +371,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_Audio_CodecInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string str = this.ocx.Info_Audio_CodecInfo(streamNumber);
-			return str;
+			return this.ocx.Info_Audio_CodecInfo(streamNumber);
 		}
 
 		public virtual bool Info_Audio_Codec_HasDialog(string codecName, TxVFPropertyPage pageType)
@@ -416,8 +380,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_Audio_Codec_HasDialog", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool flag = this.ocx.Info_Audio_Codec_HasDialog(codecName, pageType);
-			return flag;
+			return this.ocx.Info_Audio_Codec_HasDialog(codecName, pageType);
 		}
 
 		public virtual void Info_Audio_Codec_ShowDialog(string codecName, TxVFPropertyPage pageType)
@@ -435,8 +398,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_Audio_Duration", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string str = this.ocx.Info_Audio_Duration(streamNumber);
-			return str;
+			return this.ocx.Info_Audio_Duration(streamNumber);
 		}
 
 		public virtual int Info_Audio_DurationMSec(int streamNumber)
@@ -445,8 +407,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_Audio_DurationMSec", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int num = this.ocx.Info_Audio_DurationMSec(streamNumber);
-			return num;
+			return this.ocx.Info_Audio_DurationMSec(streamNumber);
 		}
 
 		public virtual int Info_Audio_SampleRate(int streamNumber)
@@ -455,8 +416,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_Audio_SampleRate", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int num = this.ocx.Info_Audio_SampleRate(streamNumber);
-			return num;
+			return this.ocx.Info_Audio_SampleRate(streamNumber);
 		}
 
 		public virtual bool Info_Audio_Streams_AllInOne()
@@ -465,8 +425,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_Audio_Streams_AllInOne", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool flag = this.ocx.Info_Audio_Streams_AllInOne();
-			return flag;
+			return this.ocx.Info_Audio_Streams_AllInOne();
 		}
 
 		public virtual int Info_Audio_Streams_Count()
@@ -475,8 +434,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_Audio_Streams_Count", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int num = this.ocx.Info_Audio_Streams_Count();
-			return num;
+			return this.ocx.Info_Audio_Streams_Count();
 		}
 
 		public virtual int Info_DVD_Audio_CurrentStream()
@@ -485,8 +443,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_DVD_Audio_CurrentStream", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int num = this.ocx.Info_DVD_Audio_CurrentStream();
-			return num;
+			return this.ocx.Info_DVD_Audio_CurrentStream();
 		}
 
 		public virtual int Info_DVD_Audio_DefaultAudioLanguage()
@@ -495,8 +452,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_DVD_Audio_DefaultAudioLanguage", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int num = this.ocx.Info_DVD_Audio_DefaultAudioLanguage();
-			return num;
+			return this.ocx.Info_DVD_Audio_DefaultAudioLanguage();
 		}
 
 		public virtual string Info_DVD_Audio_DefaultAudioLanguageExt()
@@ -505,8 +461,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_DVD_Audio_DefaultAudioLanguageExt", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string str = this.ocx.Info_DVD_Audio_DefaultAudioLanguageExt();
-			return str;
+			return this.ocx.Info_DVD_Audio_DefaultAudioLanguageExt();
 		}
 
 		public virtual string Info_DVD_Audio_DefaultAudioLanguageS()
@@ -515,8 +470,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_DVD_Audio_DefaultAudioLanguageS", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string str = this.ocx.Info_DVD_Audio_DefaultAudioLanguageS();
-			return str;
+			return this.ocx.Info_DVD_Audio_DefaultAudioLanguageS();
 		}
 
 		public virtual int Info_DVD_Audio_StreamsCount()
@@ -525,8 +479,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_DVD_Audio_StreamsCount", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int num = this.ocx.Info_DVD_Audio_StreamsCount();
-			return num;
+			return this.ocx.Info_DVD_Audio_StreamsCount();
 		}
 
 		public virtual int Info_DVD_DecoderCaps_AudioCaps()
@@ -535,8 +488,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_DVD_DecoderCaps_AudioCaps", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int num = this.ocx.Info_DVD_DecoderCaps_AudioCaps();
-			return num;
+			return this.ocx.Info_DVD_DecoderCaps_AudioCaps();
 		}
 
 		public virtual double Info_DVD_DecoderCaps_BwdMaxRateAudio()
@@ -545,8 +497,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_DVD_DecoderCaps_BwdMaxRateAudio", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			double num = (double)this.ocx.Info_DVD_DecoderCaps_BwdMaxRateAudio();
-			return num;
+			return (double)this.ocx.Info_DVD_DecoderCaps_BwdMaxRateAudio();
 		}
 
 		public virtual double Info_DVD_DecoderCaps_BwdMaxRateSP()
@@ -555,8 +506,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_DVD_DecoderCaps_BwdMaxRateSP", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			double num = (double)this.ocx.Info_DVD_DecoderCaps_BwdMaxRateSP();
-			return num;
+			return (double)this.ocx.Info_DVD_DecoderCaps_BwdMaxRateSP();
 		}
 
 		public virtual double Info_DVD_DecoderCaps_BwdMaxRateVideo()
@@ -565,8 +515,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_DVD_DecoderCaps_BwdMaxRateVideo", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			double num = (double)this.ocx.Info_DVD_DecoderCaps_BwdMaxRateVideo();
-			return num;
+			return (double)this.ocx.Info_DVD_DecoderCaps_BwdMaxRateVideo();
 		}
 
 		public virtual double Info_DVD_DecoderCaps_FwdMaxRateAudio()
@@ -575,8 +524,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_DVD_DecoderCaps_FwdMaxRateAudio", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			double num = (double)this.ocx.Info_DVD_DecoderCaps_FwdMaxRateAudio();
-			return num;
+			return (double)this.ocx.Info_DVD_DecoderCaps_FwdMaxRateAudio();
 		}
 
 		public virtual double Info_DVD_DecoderCaps_FwdMaxRateSP()
@@ -585,8 +533,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_DVD_DecoderCaps_FwdMaxRateSP", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			double num = (double)this.ocx.Info_DVD_DecoderCaps_FwdMaxRateSP();
-			return num;
+			return (double)this.ocx.Info_DVD_DecoderCaps_FwdMaxRateSP();
 		}
 
 		public virtual double Info_DVD_DecoderCaps_FwdMaxRateVideo()
@@ -595,8 +542,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_DVD_DecoderCaps_FwdMaxRateVideo", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			double num = (double)this.ocx.Info_DVD_DecoderCaps_FwdMaxRateVideo();
-			return num;
+			return (double)this.ocx.Info_DVD_DecoderCaps_FwdMaxRateVideo();
 		}
 
 		public virtual void Info_DVD_Disc_CountryCode(out byte byte0, out byte byte1)
@@ -627,8 +573,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_DVD_Disc_CurrentUOPS", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int num = this.ocx.Info_DVD_Disc_CurrentUOPS();
-			return num;
+			return this.ocx.Info_DVD_Disc_CurrentUOPS();
 		}
 
 		public virtual string Info_DVD_Disc_DVD_Side()
@@ -637,8 +582,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_DVD_Disc_DVD_Side", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string str = this.ocx.Info_DVD_Disc_DVD_Side();
-			return str;
+			return this.ocx.Info_DVD_Disc_DVD_Side();
 		}
 
 		public virtual object Info_DVD_Disc_IDV()
@@ -647,8 +591,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_DVD_Disc_IDV", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			object objectValue = this.ocx.Info_DVD_Disc_IDV();
-			return objectValue;
+			return this.ocx.Info_DVD_Disc_IDV();
 		}
 
 		public virtual int Info_DVD_Disc_NumOfTitles()
@@ -657,8 +600,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_DVD_Disc_NumOfTitles", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int num = this.ocx.Info_DVD_Disc_NumOfTitles();
-			return num;
+			return this.ocx.Info_DVD_Disc_NumOfTitles();
 		}
 
 		public virtual int Info_DVD_Disc_NumOfVolumes()
@@ -667,8 +609,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_DVD_Disc_NumOfVolumes", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int num = this.ocx.Info_DVD_Disc_NumOfVolumes();
-			return num;
+			return this.ocx.Info_DVD_Disc_NumOfVolumes();
 		}
 
 		public virtual int Info_DVD_Disc_Volume()
@@ -677,8 +618,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_DVD_Disc_Volume", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int num = this.ocx.Info_DVD_Disc_Volume();
-			return num;
+			return this.ocx.Info_DVD_Disc_Volume();
 		}
 
 		public virtual void Info_DVD_Fill_Title_Audio_Info(int titleIndex, int itemIndex)
@@ -714,8 +654,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_DVD_Menu_DefaultLanguage", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int num = this.ocx.Info_DVD_Menu_DefaultLanguage();
-			return num;
+			return this.ocx.Info_DVD_Menu_DefaultLanguage();
 		}
 
 		public virtual string Info_DVD_Menu_DefaultLanguageS()
@@ -724,8 +663,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_DVD_Menu_DefaultLanguageS", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string str = this.ocx.Info_DVD_Menu_DefaultLanguageS();
-			return str;
+			return this.ocx.Info_DVD_Menu_DefaultLanguageS();
 		}
 
 		public virtual int Info_DVD_Menu_Language_GetCount()
@@ -734,8 +672,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_DVD_Menu_Language_GetCount", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int num = this.ocx.Info_DVD_Menu_Language_GetCount();
-			return num;
+			return this.ocx.Info_DVD_Menu_Language_GetCount();
 		}
 
 		public virtual string Info_DVD_Menu_Language_GetItem(int index)
@@ -744,8 +681,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_DVD_Menu_Language_GetItem", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string str = this.ocx.Info_DVD_Menu_Language_GetItem(index);
-			return str;
+			return this.ocx.Info_DVD_Menu_Language_GetItem(index);
 		}
 
 		public virtual string Info_DVD_Menu_VMG_Attributes_AudioAttributes_AppMode()
@@ -754,8 +690,7 @@ namespace AxTorteBex
 			{
 				throw new InvalidActiveXStateException("Info_DVD_Menu_VMG_Attributes_AudioAttributes_AppMode", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string str = this.ocx.Info_DVD_Menu_VMG_Attributes_AudioAttributes_AppMode();
-			return str;
+			return this.ocx.Info_DVD_Menu_VMG_Attributes_AudioAttributes_AppMode();
 		}
 	}
 }

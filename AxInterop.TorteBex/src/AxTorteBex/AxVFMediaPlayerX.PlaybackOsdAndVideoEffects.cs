@@ -10,64 +10,56 @@ namespace AxTorteBex {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Info_Video_DurationMSec", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Info_Video_DurationMSec(streamNumber);
-            return retVal;
+            return this.ocx.Info_Video_DurationMSec(streamNumber);
         }
         
         public virtual string Info_Video_FourCC(int streamNumber) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Info_Video_FourCC", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.Info_Video_FourCC(streamNumber);
-            return retVal;
+            return this.ocx.Info_Video_FourCC(streamNumber);
         }
         
         public virtual double Info_Video_FrameRate(int streamNumber) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Info_Video_FrameRate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = ((double)(this.ocx.Info_Video_FrameRate(streamNumber)));
-            return retVal;
+            return this.ocx.Info_Video_FrameRate(streamNumber);
         }
         
         public virtual int Info_Video_FramesCount(int streamNumber) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Info_Video_FramesCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Info_Video_FramesCount(streamNumber);
-            return retVal;
+            return this.ocx.Info_Video_FramesCount(streamNumber);
         }
         
         public virtual int Info_Video_Height(int streamNumber) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Info_Video_Height", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Info_Video_Height(streamNumber);
-            return retVal;
+            return this.ocx.Info_Video_Height(streamNumber);
         }
         
         public virtual string Info_Video_MpegAudioTag(int streamNumber) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Info_Video_MpegAudioTag", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.Info_Video_MpegAudioTag(streamNumber);
-            return retVal;
+            return this.ocx.Info_Video_MpegAudioTag(streamNumber);
         }
         
         public virtual int Info_Video_Streams_Count() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Info_Video_Streams_Count", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Info_Video_Streams_Count();
-            return retVal;
+            return this.ocx.Info_Video_Streams_Count();
         }
         
         public virtual int Info_Video_Width(int streamNumber) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Info_Video_Width", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Info_Video_Width(streamNumber);
-            return retVal;
+            return this.ocx.Info_Video_Width(streamNumber);
         }
         
         public virtual void MotionDetection_Update() {
@@ -109,32 +101,28 @@ namespace AxTorteBex {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("NextFrame", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.NextFrame();
-            return retVal;
+            return this.ocx.NextFrame();
         }
         
         public virtual bool OSD_Destroy() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OSD_Destroy", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OSD_Destroy();
-            return retVal;
+            return this.ocx.OSD_Destroy();
         }
         
         public virtual bool OSD_Init() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OSD_Init", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OSD_Init();
-            return retVal;
+            return this.ocx.OSD_Init();
         }
         
         public virtual bool OSD_Layers_Apply(int iD) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OSD_Layers_Apply", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OSD_Layers_Apply(iD);
-            return retVal;
+            return this.ocx.OSD_Layers_Apply(iD);
         }
         
         public virtual void OSD_Layers_Clear() {
@@ -148,81 +136,71 @@ namespace AxTorteBex {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OSD_Layers_Create", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OSD_Layers_Create(iD, _Left, _Top, _width, _height);
-            return retVal;
+            return this.ocx.OSD_Layers_Create(iD, _Left, _Top, _width, _height);
         }
         
         public virtual bool OSD_Layers_Delete(int iD) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OSD_Layers_Delete", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OSD_Layers_Delete(iD);
-            return retVal;
+            return this.ocx.OSD_Layers_Delete(iD);
         }
         
         public virtual bool OSD_Layers_Draw_ImageFromFile(int iD, string filename, int _Left, int _Top) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OSD_Layers_Draw_ImageFromFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OSD_Layers_Draw_ImageFromFile(iD, filename, _Left, _Top);
-            return retVal;
+            return this.ocx.OSD_Layers_Draw_ImageFromFile(iD, filename, _Left, _Top);
         }
         
         public virtual bool OSD_Layers_Draw_ImageFromFileEx(int iD, string filename, int srcLeft, int srcTop, int srcWidth, int srcHeight, int destLeft, int destTop, int destWidth, int destHeight) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OSD_Layers_Draw_ImageFromFileEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OSD_Layers_Draw_ImageFromFileEx(iD, filename, srcLeft, srcTop, srcWidth, srcHeight, destLeft, destTop, destWidth, destHeight);
-            return retVal;
+            return this.ocx.OSD_Layers_Draw_ImageFromFileEx(iD, filename, srcLeft, srcTop, srcWidth, srcHeight, destLeft, destTop, destWidth, destHeight);
         }
         
         public virtual bool OSD_Layers_Draw_ImageFromFile_Trans(int iD, string filename, int _Left, int _Top, uint colorKey) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OSD_Layers_Draw_ImageFromFile_Trans", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OSD_Layers_Draw_ImageFromFile_Trans(iD, filename, _Left, _Top, colorKey);
-            return retVal;
+            return this.ocx.OSD_Layers_Draw_ImageFromFile_Trans(iD, filename, _Left, _Top, colorKey);
         }
         
         public virtual bool OSD_Layers_Draw_ImageFromFile_TransEx(int iD, string filename, int srcLeft, int srcTop, int srcWidth, int srcHeight, int destLeft, int destTop, int destWidth, int destHeight, uint colorKey) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OSD_Layers_Draw_ImageFromFile_TransEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OSD_Layers_Draw_ImageFromFile_TransEx(iD, filename, srcLeft, srcTop, srcWidth, srcHeight, destLeft, destTop, destWidth, destHeight, colorKey);
-            return retVal;
+            return this.ocx.OSD_Layers_Draw_ImageFromFile_TransEx(iD, filename, srcLeft, srcTop, srcWidth, srcHeight, destLeft, destTop, destWidth, destHeight, colorKey);
         }
         
         public virtual bool OSD_Layers_Draw_Text(int iD, int _Left, int _Top, string text, string fontName, int fontSize, bool fontBold, bool fontItalic, bool fontUnderline, bool fontStrikeOut, uint fontColor, byte fontColorAlpha) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OSD_Layers_Draw_Text", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OSD_Layers_Draw_Text(iD, _Left, _Top, text, fontName, fontSize, fontBold, 
+            return this.ocx.OSD_Layers_Draw_Text(iD, _Left, _Top, text, fontName, fontSize, fontBold, 
                     fontItalic, fontUnderline, fontStrikeOut, fontColor, fontColorAlpha);
-            return retVal;
         }
         
         public virtual bool OSD_Layers_GetHBitmap(int iD, out uint hBmp) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OSD_Layers_GetHBitmap", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OSD_Layers_GetHBitmap(iD, out hBmp);
-            return retVal;
+            return this.ocx.OSD_Layers_GetHBitmap(iD, out hBmp);
         }
         
         public virtual bool OSD_Layers_GetHBitmapI(int iD, out int hBmp) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OSD_Layers_GetHBitmapI", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OSD_Layers_GetHBitmapI(iD, out hBmp);
-            return retVal;
+            return this.ocx.OSD_Layers_GetHBitmapI(iD, out hBmp);
         }
         
         public virtual bool OSD_Layers_SetTransparency(int iD, int param2) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OSD_Layers_SetTransparency", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OSD_Layers_SetTransparency(iD, param2);
-            return retVal;
+            return this.ocx.OSD_Layers_SetTransparency(iD, param2);
         }
         
         public virtual void Pause() {
@@ -236,16 +214,14 @@ namespace AxTorteBex {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Play", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.Play();
-            return retVal;
+            return this.ocx.Play();
         }
         
         public virtual int Position_Get_Frame() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Position_Get_Frame", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Position_Get_Frame();
-            return retVal;
+            return this.ocx.Position_Get_Frame();
         }
         
         public virtual void Resume() {
@@ -266,16 +242,14 @@ namespace AxTorteBex {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Position_Set_Time", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.Position_Set_Time(position);
-            return retVal;
+            return this.ocx.Position_Set_Time(position);
         }
         
         public virtual bool Position_Set_Frame(int position) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Position_Set_Frame", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.Position_Set_Frame(position);
-            return retVal;
+            return this.ocx.Position_Set_Frame(position);
         }
         
         public virtual void SetLicenseKey(string licenseKey) {
@@ -289,8 +263,7 @@ namespace AxTorteBex {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSpeed", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetSpeed(speed);
-            return retVal;
+            return this.ocx.SetSpeed(speed);
         }
         
         public virtual void Stop() {
@@ -480,8 +453,7 @@ namespace AxTorteBex {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Video_Filters_Add", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.Video_Filters_Add(name);
-            return retVal;
+            return this.ocx.Video_Filters_Add(name);
         }
         
         public virtual void Video_Filters_Clear() {
@@ -495,8 +467,7 @@ namespace AxTorteBex {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Video_Filters_Delete", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.Video_Filters_Delete(name);
-            return retVal;
+            return this.ocx.Video_Filters_Delete(name);
         }
         
         public virtual void Screen_Video_Renderer_Deinterlace_Modes_Fill() {
@@ -510,16 +481,14 @@ namespace AxTorteBex {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Screen_Video_Renderer_Deinterlace_Modes_GetCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Screen_Video_Renderer_Deinterlace_Modes_GetCount();
-            return retVal;
+            return this.ocx.Screen_Video_Renderer_Deinterlace_Modes_GetCount();
         }
         
         public virtual string Screen_Video_Renderer_Deinterlace_Modes_GetItem(int index) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Screen_Video_Renderer_Deinterlace_Modes_GetItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.Screen_Video_Renderer_Deinterlace_Modes_GetItem(index);
-            return retVal;
+            return this.ocx.Screen_Video_Renderer_Deinterlace_Modes_GetItem(index);
         }
         
         public virtual void Video_Effects_Zoom(int iD, int startTime, int stopTime, bool enabled, double zoomX, double zoomY, int shiftX, int shiftY) {

@@ -292,7 +292,7 @@ namespace AxTorteBex
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Background_Color", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Color)(System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.Background_Color)));
+                return System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.Background_Color);
             }
             set
             {
