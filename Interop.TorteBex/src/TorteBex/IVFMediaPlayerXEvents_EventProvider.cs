@@ -23,7 +23,7 @@ namespace TorteBex
             {
                 if (m_ConnectionPoint == null)
                 {
-                    Guid riid = new Guid("BA79957F-0B1B-46F9-B11E-AA14EB0F8B99");
+                    Guid riid = typeof(IVFMediaPlayerXEvents).GUID;
                     m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
                 }
                 IVFMediaPlayerXEvents_SinkHelper helper = new IVFMediaPlayerXEvents_SinkHelper();
