@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 
 namespace TorteBex
@@ -42,6 +43,10 @@ namespace TorteBex
                 {
                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                     m_aEventSinkHelpers.Remove(helper);
+                    if (m_aEventSinkHelpers.Count == 0)
+                    {
+                        ReleaseConnectionPoint();
+                    }
                 }
             }
         }
@@ -55,7 +60,17 @@ namespace TorteBex
                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                 }
                 m_aEventSinkHelpers.Clear();
+                ReleaseConnectionPoint();
             }
+        }
+
+        private void ReleaseConnectionPoint()
+        {
+            if (m_ConnectionPoint != null && Marshal.IsComObject(m_ConnectionPoint))
+            {
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+            }
+            m_ConnectionPoint = null;
         }
 
         public event IVFMediaPlayerXEvents_OnDVDChapterChangedEventHandler OnDVDChapterChanged
